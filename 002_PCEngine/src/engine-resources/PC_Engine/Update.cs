@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace SELSARIA.PC.Engine
+{
+    class Update
+    {
+
+        public Update()
+        {
+            
+
+        }
+
+    }
+}
