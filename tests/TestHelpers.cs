@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,14 +9,82 @@ using Xunit;
 
 namespace SELSARIA.PC.Suite.Tests
 {
-    /// <summary>Temporary folders with the trailing '\' the engine's paths carry.</summary>
+    /// <summary>Temporary folders, and the forms' private controls and handlers, as a user reaches them.</summary>
     static class TestHelpers
     {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>A new empty folder, with the trailing '\' the engine's paths carry.</summary>
         public static string NewFolder()
         {
             string path = Path.Combine(Path.GetTempPath(), "selsaria-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(path);
             return path + "\\";
+        }
+
+        public static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, Any).GetValue(form);
+        }
+
+        public static void Set(object form, string textBox, string text)
+        {
+            Get<Control>(form, textBox).Text = text;
+        }
+
+        /// <summary>Runs a form's event handler, as a click on its control does.</summary>
+        public static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+    }
+
+    /// <summary>
+    /// Answers the dialogs a job opens while it runs: each message box is read and answered with Answer,
+    /// and each form a handler was given for is worked by that handler once.
+    /// </summary>
+    sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
+        readonly Timer timer = new Timer { Interval = 20 };
+        readonly Dictionary<Type, Action<Form>> handlers = new Dictionary<Type, Action<Form>>();
+        readonly List<Form> handled = new List<Form>();
+
+        public Dialogs()
+        {
+            timer.Tick += Tick;
+            timer.Start();
+        }
+
+        public Dialogs On<T>(Action<T> handler) where T : Form
+        {
+            handlers[typeof(T)] = f => handler((T)f);
+            return this;
+        }
+
+        void Tick(object sender, EventArgs e)
+        {
+            List<Form> open = new List<Form>();
+            foreach (Form f in Application.OpenForms) open.Add(f);
+            foreach (Form f in open)
+            {
+                if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                {
+                    Messages.Add(TestHelpers.Get<string>(f, "msgbox_text"));
+                    f.DialogResult = Answer;
+                }
+                else if (handlers.ContainsKey(f.GetType()) && f.Visible && !handled.Contains(f))
+                {
+                    handled.Add(f);
+                    handlers[f.GetType()](f);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }
