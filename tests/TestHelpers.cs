@@ -32,6 +32,17 @@ namespace SELSARIA.PC.Suite.Tests
             Get<Control>(form, textBox).Text = text;
         }
 
+        /// <summary>Types a line into the game player's input and presses Enter; returns what it answered.</summary>
+        public static string Type(Form console, string line)
+        {
+            TextBox input = Get<TextBox>(console, "txtConsole_Input");
+            TextBox output = Get<TextBox>(console, "txtConsole_Output");
+            int start = output.Text.Length;
+            input.Text = line;
+            console.GetType().GetMethod("txtConsole_Input_KeyDown", Any).Invoke(console, new object[] { input, new KeyEventArgs(Keys.Return) });
+            return output.Text.Length >= start ? output.Text.Substring(start) : output.Text;
+        }
+
         /// <summary>Runs a form's event handler, as a click on its control does.</summary>
         public static void Click(object form, string handler)
         {

@@ -332,6 +332,7 @@ namespace SELSARIA.PC.Objects
                 projectPath += "\\";
             }
 
+            base.Save(projectPath);
             FileSystem tmpFS = new FileSystem();
 
             tmpFS.AddEntry("Gold=" + pGold);
@@ -473,7 +474,7 @@ namespace SELSARIA.PC.Objects
                 tmpFS.AddEntry("RaceName=" + this.pRace.Name);
                 tmpFS.AddEntry("RaceFilename=" + this.pRace.Filename);
             }
-            tmpFS.AddEntry("Gender=" + this.pGender);
+            tmpFS.AddEntry("Gender=" + (int)this.pGender);
             if (this.pHome.Name != null && this.pHome.Filename != null && this.pHome.World != null)
             {
                 tmpFS.AddEntry("HomeName=" + this.pHome.Name);
@@ -487,10 +488,10 @@ namespace SELSARIA.PC.Objects
                 tmpFS.AddEntry("LocationFilename=" + this.pLocation.Filename);
                 tmpFS.AddEntry("LocationWorld=" + this.pLocation.World);
             }
-            tmpFS.AddEntry("Status=" + this.pStatus);
+            tmpFS.AddEntry("Status=" + (int)this.pStatus);
             tmpFS.AddEntry("StatusLevel=" + this.pStatusLevel);
-            tmpFS.AddEntry("EyeColor=" + this.pEyeColor);
-            tmpFS.AddEntry("Title=" + this.pTitle);
+            tmpFS.AddEntry("EyeColor=" + (int)this.pEyeColor);
+            tmpFS.AddEntry("Title=" + (int)this.pTitle);
             foreach (Skill s in this.pSkills)
             {
                 tmpFS.AddEntry("SkillName=" + s.Name);
@@ -678,7 +679,8 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (s.StartsWith("LocationFilename="))
                 {
-                    this.pLocation.Load(projectPath + "Worlds\\" + tmpFS.getEntries[tmpFS.getEntries.IndexOf(s) + 1], s.Substring("LocationFilename=".Length));
+                    this.pLocation = new Room();
+                    this.pLocation.Load(projectPath, tmpFS.getEntries[tmpFS.getEntries.IndexOf(s) + 1].Substring("LocationWorld=".Length) + "\\" + s.Substring("LocationFilename=".Length));
                 }
                 else if (s.StartsWith("Status="))
                 {
