@@ -88,7 +88,8 @@ namespace SELSARIA.PC.Suite.Tests
                 else if (handlers.ContainsKey(f.GetType()) && f.Visible && !handled.Contains(f))
                 {
                     handled.Add(f);
-                    handlers[f.GetType()](f);
+                    Action<Form> handler = handlers[f.GetType()];
+                    f.BeginInvoke((MethodInvoker)(() => handler(f)));
                 }
             }
         }

@@ -275,6 +275,7 @@ namespace SELSARIA.PC.Objects
             fileSystem.AddEntry("Stamina=" + this.pStamina);
             fileSystem.AddEntry("Strength=" + this.pStrength);
             fileSystem.AddEntry("Dexterity=" + this.pDexterity);
+            fileSystem.AddEntry("Intelligence=" + this.pIntelligence);
             fileSystem.AddEntry("Speed=" + this.pSpeed);
             fileSystem.AddEntry("Wisdom=" + this.pWisdom);
             fileSystem.AddEntry("Charisma=" + this.pCharisma);
@@ -285,7 +286,7 @@ namespace SELSARIA.PC.Objects
             fileSystem.AddEntry("StrengthModifier=" + this.pStrengthModifier);
             fileSystem.AddEntry("DefenseModifier=" + this.pDefenseModifier);
             fileSystem.AddEntry("DexterityModifier=" + this.pDexterityModifier);
-            fileSystem.AddEntry("IntelligencModifier=" + this.pIntelligenceModifier);
+            fileSystem.AddEntry("IntelligenceModifier=" + this.pIntelligenceModifier);
             fileSystem.AddEntry("SpeedModifier=" + this.pSpeedModifier);
             fileSystem.AddEntry("WisdomModifier=" + this.pWisdomModifier);
             fileSystem.AddEntry("CharismaModifier=" + this.pCharismaModifier);

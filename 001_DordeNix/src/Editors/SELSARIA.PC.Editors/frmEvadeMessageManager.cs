@@ -72,6 +72,7 @@ namespace DordeNix.Editors
             this.btnEvadeMessageEditor_Load.Size = new System.Drawing.Size(75, 23);
             this.btnEvadeMessageEditor_Load.TabIndex = 3;
             this.btnEvadeMessageEditor_Load.Text = "Load";
+            this.btnEvadeMessageEditor_Load.Click += new System.EventHandler(this.btnEvadeMessageEditor_Load_Click);
             this.btnEvadeMessageEditor_Load.UseVisualStyleBackColor = true;
 
             // Button to save the Evade Message.
@@ -171,6 +172,15 @@ namespace DordeNix.Editors
         {
             // Clear text box.
             txtEvadeMessageManager_Message.Clear();
+        }
+
+        private void btnEvadeMessageEditor_Load_Click(object sender, EventArgs e)
+        {
+            // Put the chosen message into the text box.
+            if (comEvadeMessageManager_Messages.SelectedItem != null)
+            {
+                txtEvadeMessageManager_Message.Text = comEvadeMessageManager_Messages.SelectedItem.ToString();
+            }
         }
 
         private void btnEvadeMessageManager_Save_Click(object sender, EventArgs e)

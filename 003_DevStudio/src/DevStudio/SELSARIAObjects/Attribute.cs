@@ -122,6 +122,7 @@ namespace SELSARIA.PC.Objects
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }
             FileSystem loader = new FileSystem();
+            pFilename = filename;
             loader.loadFile(projectPath + @"Attributes\" + filename);
 
             foreach (string line in loader.getEntries)

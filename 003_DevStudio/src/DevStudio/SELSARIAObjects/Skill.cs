@@ -167,7 +167,7 @@ namespace SELSARIA.PC.Objects
 
             foreach (Condition cond in pConditions)
             {
-                fs.AddEntry("ConditionFilename=" + cond.Filename);
+                fs.AddEntry("Condition=" + cond.Filename);
             }
 
             foreach (Attribute att in pAttributes)

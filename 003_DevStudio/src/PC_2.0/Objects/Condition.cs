@@ -179,6 +179,7 @@ namespace SELSARIA.PC.Objects
             try
             {
                 FileSystem e = new FileSystem();
+                pFilename = filename;
                 e.loadFile(projectPath + "Conditions\\" + filename);
 
                 foreach (String x in e.getEntries)
