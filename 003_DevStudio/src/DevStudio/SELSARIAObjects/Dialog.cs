@@ -95,7 +95,7 @@ namespace SELSARIA.PC.Objects
                 {
                     pDescription = line.Substring("Description=".Length);
                 }
-                else if (line.StartsWith("Category="))
+                else if (line.StartsWith("Category=") && pCategory == null)
                 {
                     pCategory = line.Substring("Category=".Length);
                 }
