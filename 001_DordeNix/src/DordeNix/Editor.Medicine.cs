@@ -1092,7 +1092,7 @@ namespace DordeNix.Editors
             String[] conditions = Directory.GetFiles(this.gameEngine.Path_CurrentProject + "Conditions\\");
             foreach (String condition in conditions)
             {
-                lstMedicineEditor_Conditions.Items.Add(condition.Substring((this.gameEngine.Path_CurrentProject + "Conditions\\").Length));
+                lstMedicineEditor_Conditions.Items.Add(Path.GetFileName(condition));
             }
             #endregion 
 
@@ -1100,7 +1100,7 @@ namespace DordeNix.Editors
             String[] categories = Directory.GetDirectories(this.gameEngine.Path_CurrentProject + "Medicine\\");
             foreach (String category in categories)
             {
-                comMedicineEditor_MedicineCat.Items.Add(category.Substring((this.gameEngine.Path_CurrentProject + "Medicine\\").Length));
+                comMedicineEditor_MedicineCat.Items.Add(Path.GetFileName(category));
             }
             #endregion
 
@@ -1531,7 +1531,7 @@ namespace DordeNix.Editors
             String[] MedicineItems = Directory.GetFiles(this.gameEngine.Path_CurrentProject + "Medicine\\" + comMedicineEditor_MedicineCat.SelectedItem.ToString() + "\\");
             foreach (String Medicine in MedicineItems)
             {
-                lstMedicineEditor_MedicineList.Items.Add(Medicine.Substring((this.gameEngine.Path_CurrentProject + "Medicine\\" + comMedicineEditor_MedicineCat.SelectedItem.ToString() + "\\").Length));
+                lstMedicineEditor_MedicineList.Items.Add(Path.GetFileName(Medicine));
             }
         }
 

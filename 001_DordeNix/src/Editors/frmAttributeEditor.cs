@@ -26,7 +26,7 @@ namespace DordeNix.Editors
             string[] attributeFiles = Directory.GetFiles(gameEngine.Path_CurrentProject + @"Attributes\");
             foreach (string attributeName in attributeFiles)
             {
-                lstAttributeEditor_AvailableAttributes.Items.Add(attributeName.Substring(gameEngine.Path_CurrentProject.Length + (@"Attributes\").Length));
+                lstAttributeEditor_AvailableAttributes.Items.Add(Path.GetFileName(attributeName));
 
             }
 

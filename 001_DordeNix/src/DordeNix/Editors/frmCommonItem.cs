@@ -311,7 +311,7 @@ namespace DordeNix.Editors
             string[] files = System.IO.Directory.GetFiles(this.gameEngine.Path_CurrentProject + "commonItems\\");
             foreach (string file in files)
             {
-                this.lstCommonItem_CommonItems.Items.Add(file.Substring(this.gameEngine.Path_CurrentProject.Length + "CommonItems\\".Length));
+                this.lstCommonItem_CommonItems.Items.Add(System.IO.Path.GetFileName(file));
             }
             this.Text = "SELSARIA Engine : Common Item Editor (" + this.gameEngine.CurrentProject.ProjectName + ")";
         }

@@ -22,7 +22,7 @@ namespace DordeNix.Editors
 
             foreach(String s in fs)
             {
-                comWorlds.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + ("\\Worlds").Length + 1));
+                comWorlds.Items.Add(System.IO.Path.GetFileName(s));
             }
 
             if (comWorlds.Items.Count > 0)
@@ -45,7 +45,7 @@ namespace DordeNix.Editors
 
             foreach (String s in fs)
             {
-                lstRooms.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "\\Worlds\\".Length + comWorlds.SelectedItem.ToString().Length + 1));
+                lstRooms.Items.Add(System.IO.Path.GetFileName(s));
             }
         }
 
@@ -60,7 +60,7 @@ namespace DordeNix.Editors
 
                 foreach (String s in fs)
                 {
-                    lstObjects.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "\\".Length + comObjectTypes.SelectedItem.ToString().Length + 1));
+                    lstObjects.Items.Add(System.IO.Path.GetFileName(s));
                 }
             }
             else
@@ -69,7 +69,7 @@ namespace DordeNix.Editors
 
                 foreach (String s in fs)
                 {
-                    comObjectCategories.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "\\".Length + comObjectTypes.SelectedItem.ToString().Length + 1));
+                    comObjectCategories.Items.Add(System.IO.Path.GetFileName(s));
                 }
      
                 if (comObjectCategories.Items.Count > 0)
@@ -90,7 +90,7 @@ namespace DordeNix.Editors
 
             foreach (String s in fs)
             {
-                lstObjects.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "\\".Length + comObjectTypes.SelectedItem.ToString().Length + "\\".Length + comObjectCategories.SelectedItem.ToString().Length + 1));
+                lstObjects.Items.Add(System.IO.Path.GetFileName(s));
             }
         }
 

@@ -33,19 +33,19 @@ namespace DordeNix.Editors
             //Attach these Directories to the Dropdown menus
             foreach (string item in skillcats)
             {
-                comWeaponEditor_SkillCategory.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Skills\\".Length));
+                comWeaponEditor_SkillCategory.Items.Add(System.IO.Path.GetFileName(item));
             }
             foreach (string item in attributes)
             {
-                lstWeaponEditor_Attributes.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Attributes\\".Length));
+                lstWeaponEditor_Attributes.Items.Add(System.IO.Path.GetFileName(item));
             }
             foreach (string item in conditions)
             {
-                lstWeaponEditor_Conditions.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Conditions\\".Length));
+                lstWeaponEditor_Conditions.Items.Add(System.IO.Path.GetFileName(item));
             }
             foreach (string item in weaponCat)
             {
-                comWeaponEditor_Categories.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Weapons\\".Length));
+                comWeaponEditor_Categories.Items.Add(System.IO.Path.GetFileName(item));
             }
             //set proper indexs
             if (comWeaponEditor_SkillCategory.Items.Count != 0) { comWeaponEditor_SkillCategory.SelectedIndex = 0; }
@@ -339,14 +339,14 @@ namespace DordeNix.Editors
             string[] weapons;
             weapons = System.IO.Directory.GetFiles(gameEngine.Path_CurrentProject + "Weapons\\" + comWeaponEditor_Categories.SelectedItem.ToString());
             lstWeaponEditor_Weapons.Items.Clear();
-            foreach (string item in weapons) { lstWeaponEditor_Weapons.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Weapons\\".Length + comWeaponEditor_Categories.SelectedItem.ToString().Length + "\\".Length)); }
+            foreach (string item in weapons) { lstWeaponEditor_Weapons.Items.Add(System.IO.Path.GetFileName(item)); }
         }
 
         private void comWeaponEditor_SkillCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
             string[] skills = System.IO.Directory.GetFiles(gameEngine.Path_CurrentProject + "Skills\\" + comWeaponEditor_SkillCategory.SelectedItem.ToString());
             comWeaponEditor_SkillList.Items.Clear();
-            foreach (string item in skills) { comWeaponEditor_SkillList.Items.Add(item.Substring(gameEngine.Path_CurrentProject.Length + "Skills\\".Length + comWeaponEditor_SkillCategory.SelectedItem.ToString().Length)); }
+            foreach (string item in skills) { comWeaponEditor_SkillList.Items.Add(System.IO.Path.GetFileName(item)); }
         }
         #endregion
 

@@ -40,19 +40,19 @@ namespace DordeNix.Editors
             // Loop throught the custom player files and add them into their ComboBox
             foreach (string file in customFiles)
             {
-               comCustomPlayer_AvailablePlayers.Items.Add(file.Substring((gameEngine.Path_CurrentProject + @"PlayableCharacters\").Length));
+               comCustomPlayer_AvailablePlayers.Items.Add(Path.GetFileName(file));
             }
 
             // Loop throught the classes and add them into the players class ComboBox
             foreach (string file in classFiles)
             {
-                comCustomPlayer_PlayerClass.Items.Add(file.Substring((gameEngine.Path_CurrentProject + @"Classes\").Length));
+                comCustomPlayer_PlayerClass.Items.Add(Path.GetFileName(file));
             }
 
             // Loop throught the skills and add them into their ComboBox
             foreach (string file in skillFolders)
             {
-                comCustomPlayer_SkillCategories.Items.Add(file.Substring((gameEngine.Path_CurrentProject + @"Skills\").Length));
+                comCustomPlayer_SkillCategories.Items.Add(Path.GetFileName(file));
             }
 
             // If the Classes ComboBox has any items then show the 1st one as selected to let it load the data
@@ -120,7 +120,7 @@ namespace DordeNix.Editors
             // Add skills
             foreach (string file in skillFiles)
             {
-                lstCustomPlayer_SkillList.Items.Add(file.Substring((gameEngine.Path_CurrentProject + @"Skills\" + comCustomPlayer_SkillCategories.SelectedItem.ToString() + @"\").Length));
+                lstCustomPlayer_SkillList.Items.Add(Path.GetFileName(file));
             }
 
             // Update the skills list

@@ -58,8 +58,8 @@ namespace DordeNix.Editors
 
             foreach (string SingleFile in Worlds)
             {
-                comRoomEditor_ExistingWorlds.Items.Add(SingleFile.Substring(directorylength));
-                comRoomEditor_LinkAvailableWorlds.Items.Add(SingleFile.Substring(directorylength));
+                comRoomEditor_ExistingWorlds.Items.Add(Path.GetFileName(SingleFile));
+                comRoomEditor_LinkAvailableWorlds.Items.Add(Path.GetFileName(SingleFile));
             }
 
             if (comRoomEditor_ExistingWorlds.Items.Count >= 1)
@@ -85,7 +85,7 @@ namespace DordeNix.Editors
 
             foreach (string SingleFile in Rooms)
             {
-                this.lstRoomEditor_LinkAvailableRooms.Items.Add(SingleFile.Substring(gameEngine.Path_CurrentProject.Length + "Worlds\\".Length + this.comRoomEditor_LinkAvailableWorlds.SelectedItem.ToString().Length + "\\".Length));
+                this.lstRoomEditor_LinkAvailableRooms.Items.Add(Path.GetFileName(SingleFile));
             }
         }
 
@@ -99,7 +99,7 @@ namespace DordeNix.Editors
 
             foreach (string SingleFile in Rooms)
             {
-                this.lstRoomEditor_RoomsInWorld.Items.Add(SingleFile.Substring(gameEngine.Path_CurrentProject.Length + "Worlds\\".Length + this.comRoomEditor_ExistingWorlds.SelectedItem.ToString().Length + "\\".Length));
+                this.lstRoomEditor_RoomsInWorld.Items.Add(Path.GetFileName(SingleFile));
             }
         }
 
@@ -498,7 +498,7 @@ namespace DordeNix.Editors
             
             foreach (string SingleFile in Rooms)
             {
-                string FileName = SingleFile.Substring(gameEngine.Path_CurrentProject.Length + "Worlds\\".Length + this.comRoomEditor_ExistingWorlds.SelectedItem.ToString().Length + "\\".Length);
+                string FileName = Path.GetFileName(SingleFile);
 
                 // Copy the Files Over.
                 System.IO.File.Copy(SingleFile, this.gameEngine.Path_CurrentProject + "Worlds\\" + newworld.defaultText + "\\" + FileName);

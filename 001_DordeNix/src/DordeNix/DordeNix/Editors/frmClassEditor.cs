@@ -44,12 +44,12 @@ namespace DordeNix.Editors
 
             foreach (string C in classes)
             {
-                lstClassCreator_Classes.Items.Add(C.Substring(path_Classes.Length));
+                lstClassCreator_Classes.Items.Add(Path.GetFileName(C));
             }
 
             foreach (string S in skillCategories)
             {
-                lstClassCreator_AvailableSkills.Items.Add(S.Substring(gameEngine.Path_CurrentProject.Length + @"Skills\".Length));
+                lstClassCreator_AvailableSkills.Items.Add(Path.GetFileName(S));
             }
 
             this.Text = "SELSARIA Engine : Class Editor (" + gameEngine.CurrentProject.ProjectName + ")";

@@ -26,11 +26,11 @@ namespace DordeNix.Editors
 
             foreach (String item in availableRaces)
             {
-                this.lstRaceEditor_Races.Items.Add(item.Substring(this.gameEngine.Path_CurrentProject.Length + (@"Races\").Length));
+                this.lstRaceEditor_Races.Items.Add(Path.GetFileName(item));
             }
             foreach (String item in availableClasses)
             {
-                this.lstRaceEditor_AvailableClasses.Items.Add(item.Substring(this.gameEngine.Path_CurrentProject.Length + (@"Classes\").Length));
+                this.lstRaceEditor_AvailableClasses.Items.Add(Path.GetFileName(item));
             }
             this.Text = "SELSARIA Engine : Race Editor (" + this.gameEngine.CurrentProject.ProjectName + ")";
         }

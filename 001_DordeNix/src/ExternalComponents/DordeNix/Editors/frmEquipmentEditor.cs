@@ -34,15 +34,15 @@ namespace DordeNix.Editors
             string[] allSkillCats = Directory.GetDirectories(gameEngine.Path_CurrentProject + "Skills\\");
             foreach (string s in allSkillCats)
             {
-                comEquipmentEditor_SkillCat.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "Skills\\".Length));
+                comEquipmentEditor_SkillCat.Items.Add(Path.GetFileName(s));
             }
             foreach (string s in allAttributes)
             {
-                lstEquipmentEditor_Attributes.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "Attributes\\".Length));
+                lstEquipmentEditor_Attributes.Items.Add(Path.GetFileName(s));
             }
             foreach (string s in allConditions)
             {
-                lstEquipmentEditor_Conditions.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "Conditions\\".Length));
+                lstEquipmentEditor_Conditions.Items.Add(Path.GetFileName(s));
             }
             if (comEquipmentEditor_SkillCat.Items.Count > 0) { comEquipmentEditor_SkillCat.SelectedIndex = 0; }
             comEquipmentEditor_Type.SelectedIndex = 0;
@@ -331,7 +331,7 @@ namespace DordeNix.Editors
             {
                 if (!s.EndsWith("_description.skill"))
                 {
-                    comEquipmentEditor_SkillList.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "Skills\\".Length + comEquipmentEditor_SkillCat.SelectedItem.ToString().Length + "\\".Length));
+                    comEquipmentEditor_SkillList.Items.Add(Path.GetFileName(s));
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace DordeNix.Editors
             lstEquipmentEditor_EquipmentList.Items.Clear();
             foreach (string s in fileList)
             {
-                lstEquipmentEditor_EquipmentList.Items.Add(s.Substring(gameEngine.Path_CurrentProject.Length + "Equipment\\".Length + comEquipmentEditor_Type.SelectedItem.ToString().Length + "\\".Length));
+                lstEquipmentEditor_EquipmentList.Items.Add(Path.GetFileName(s));
             }
         }
 

@@ -192,7 +192,6 @@ namespace DordeNix.Editors
             // 
             // mnuProjectEditor_PublishProject
             // 
-            this.mnuProjectEditor_PublishProject.Enabled = false;
             this.mnuProjectEditor_PublishProject.Name = "mnuProjectEditor_PublishProject";
             this.mnuProjectEditor_PublishProject.Size = new System.Drawing.Size(162, 22);
             this.mnuProjectEditor_PublishProject.Text = "Publish Project";

@@ -33,12 +33,12 @@ namespace DordeNix.Editors
                     + "forums online at studio-site.example", "SELSARIA Engine", MessageBoxButtons.OK);
             }
 
-            gameEngine.Path_Projects = Application.StartupPath + "\\projects\\";
+            gameEngine.Path_Projects = Application.StartupPath + "\\Projects\\";
 
             string[] strAvailableProjects = Directory.GetDirectories(Application.StartupPath + "\\Projects\\");
             foreach (string strProjectName in strAvailableProjects)
             {
-                lstProjectEditor_AvailableProjects.Items.Add(strProjectName.Substring(gameEngine.Path_Projects.Length));
+                lstProjectEditor_AvailableProjects.Items.Add(Path.GetFileName(strProjectName));
             }
         }
 
@@ -55,6 +55,8 @@ namespace DordeNix.Editors
         private void mnuProjectEditor_NewProject_Click(object sender, EventArgs e)
         {
             grpProjectEditor_ProjectInformation.Enabled = true;
+            gameEngine.CurrentProject = new SELSARIA.PC.Engine.ProjectInformation(gameEngine);
+            gameEngine.Commands = new SELSARIA.PC.Engine.Commands();
 
             MessageBox.Show("Fill out the Project Information fields and then select File\\Save Project to enable the project editors.", "SELSARIA Engine");
 
@@ -190,10 +192,11 @@ namespace DordeNix.Editors
             if (Directory.Exists(gameEngine.Path_CurrentProject + "PlayableCharacters\\"))
             {
                 // Populate the player combobox
+                comProjectEditor_Players.Items.Clear();
                 string[] strAvailablePlayers = Directory.GetFiles(gameEngine.Path_CurrentProject + "PlayableCharacters\\");
                 foreach (String strPlayer in strAvailablePlayers)
                 {
-                    comProjectEditor_Players.Items.Add(strPlayer.Substring(gameEngine.Path_CurrentProject.Length + "PlayableCharacters\\".Length));
+                    comProjectEditor_Players.Items.Add(Path.GetFileName(strPlayer));
                 }
             }
             else
@@ -309,106 +312,24 @@ namespace DordeNix.Editors
             Directory.CreateDirectory(strPublishPath);
 
             #region Copy all data to the Published Directory
-            //Copy all the root files
+            //Copy all the folders, then all the files, of the project.
             SELSARIA.PC.Engine.FileSearcher fsearcher = new SELSARIA.PC.Engine.FileSearcher();
-            fsearcher.Search(gameEngine.Path_CurrentProject);
+            string strProjectPath = new DirectoryInfo(gameEngine.Path_CurrentProject).FullName;
+            fsearcher.Find_Directory(gameEngine.Path_CurrentProject, true);
+
+            foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
+            {
+                Directory.CreateDirectory(strPublishPath + "\\" + d.FullName.Substring(strProjectPath.Length));
+            }
+
+            fsearcher.Search(gameEngine.Path_CurrentProject, true);
 
             foreach (FileInfo fSource in fsearcher.FileMatches)
             {
-                File.Copy(fSource.FullName, strPublishPath + "\\" + fSource.Name);
+                File.Copy(fSource.FullName, strPublishPath + "\\" + fSource.FullName.Substring(strProjectPath.Length));
             }
 
-            //Now that the root directory has been comlpeted let's publish the attributes.
-            fsearcher.FileMatches.Clear();
-            fsearcher.DirectoryMatches.Clear();
-            fsearcher.Search(gameEngine.Path_CurrentProject + "\\Attributes");
-
-            //Create the attributes sub-directory.
-            Directory.CreateDirectory(strPublishPath + "\\Attributes");
-
-            //Now that the root directory has been comlpeted let's publish the books.
-            fsearcher.FileMatches.Clear();
-            fsearcher.DirectoryMatches.Clear();
-            fsearcher.Find_Directory(gameEngine.Path_CurrentProject + "\\Books");
-
-            foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
-            {
-                Directory.CreateDirectory(strPublishPath + "\\Books");
-                SELSARIA.PC.Engine.FileSearcher fsearchTemp = new SELSARIA.PC.Engine.FileSearcher();
-                fsearchTemp.Search(gameEngine.Path_CurrentProject + "\\Books");
-
-                foreach (FileInfo fSource in fsearchTemp.FileMatches)
-                {
-                    File.Copy(fSource.FullName, strPublishPath + "\\Books\\" + fSource.Name);
-                }
-
-                fsearchTemp = null;
-            }
-
-            //Now that the root directory has been comlpeted let's publish the classes.
-            fsearcher.FileMatches.Clear();
-            fsearcher.DirectoryMatches.Clear();
-            fsearcher.Find_Directory(gameEngine.Path_CurrentProject + "\\Classes");
-
-            foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
-            {
-                Directory.CreateDirectory(strPublishPath + "\\Classes");
-                SELSARIA.PC.Engine.FileSearcher fsearchTemp = new SELSARIA.PC.Engine.FileSearcher();
-                fsearchTemp.Search(gameEngine.Path_CurrentProject + "\\Classes");
-
-                foreach (FileInfo fSource in fsearchTemp.FileMatches)
-                {
-                    File.Copy(fSource.FullName, strPublishPath + "\\Classes\\" + fSource.Name);
-                }
-
-                fsearchTemp = null;
-            }
-
-            //Now that the root directory has been comlpeted let's publish the common items.
-            fsearcher.FileMatches.Clear();
-            fsearcher.DirectoryMatches.Clear();
-            fsearcher.Find_Directory(gameEngine.Path_CurrentProject + "\\CommonItems");
-
-            foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
-            {
-                Directory.CreateDirectory(strPublishPath + "\\CommonItems");
-                SELSARIA.PC.Engine.FileSearcher fsearchTemp = new SELSARIA.PC.Engine.FileSearcher();
-                fsearchTemp.Search(gameEngine.Path_CurrentProject + "\\CommonItems");
-
-                foreach (FileInfo fSource in fsearchTemp.FileMatches)
-                {
-                    File.Copy(fSource.FullName, strPublishPath + "\\CommonItems\\" + fSource.Name);
-                }
-
-                fsearchTemp = null;
-            }
-
-            //Now that the root directory has been comlpeted let's publish the dialogs.
-            fsearcher.FileMatches.Clear();
-            fsearcher.DirectoryMatches.Clear();
-            fsearcher.Find_Directory(gameEngine.Path_CurrentProject + "\\Dialogs");
-
-            foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
-            {
-                Directory.CreateDirectory(strPublishPath + "\\Dialogs");
-                SELSARIA.PC.Engine.FileSearcher fsearchTemp1 = new SELSARIA.PC.Engine.FileSearcher();
-                SELSARIA.PC.Engine.FileSearcher fsearchTemp2 = new SELSARIA.PC.Engine.FileSearcher();
-                fsearchTemp1.Find_Directory(gameEngine.Path_CurrentProject + "\\Dialogs");
-
-                foreach (DirectoryInfo outterD in fsearchTemp1.DirectoryMatches)
-                {
-                    fsearchTemp2.Search(outterD.FullName);
-
-                    foreach (FileInfo fSource in fsearchTemp1.FileMatches)
-                    {
-                        File.Copy(fSource.FullName, strPublishPath + "\\Dialogs\\" + fSource.Name);
-                    }
-                }
-
-                fsearchTemp1 = null;
-
-                MessageBox.Show("Publish completed. Published directory is located at\n\n" + strPublishPath, "SELSARIA Engine");
-            }
+            MessageBox.Show("Publish completed. Published directory is located at\n\n" + strPublishPath, "SELSARIA Engine");
             #endregion
         }
 
