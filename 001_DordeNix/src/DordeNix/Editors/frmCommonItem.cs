@@ -308,7 +308,7 @@ namespace DordeNix.Editors
             {
                 System.IO.Directory.CreateDirectory(this.gameEngine.Path_CurrentProject + "CommonItems\\");
             }
-            string[] files = System.IO.Directory.GetFiles(this.gameEngine.Path_CurrentProject + "commonItems\\");
+            string[] files = System.IO.Directory.GetFiles(this.gameEngine.Path_CurrentProject + "CommonItems\\");
             foreach (string file in files)
             {
                 this.lstCommonItem_CommonItems.Items.Add(System.IO.Path.GetFileName(file));

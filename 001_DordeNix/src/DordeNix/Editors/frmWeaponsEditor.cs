@@ -264,6 +264,15 @@ namespace DordeNix.Editors
             txtWeaponEditor_Strength.Text = weap.Strength.ToString();
             txtWeaponEditor_Value.Text = weap.ResellValue.ToString();
             txtWeaponEditor_Wisdom.Text = weap.Wisdom.ToString();
+            txtWeaponEditor_ManaUsed.Text = weap.ManaUsed.ToString();
+            for (int i = 0; i != lstWeaponEditor_Attributes.Items.Count; i++)
+            {
+                lstWeaponEditor_Attributes.SetItemChecked(i, weap.Attributes.Contains(lstWeaponEditor_Attributes.Items[i].ToString()));
+            }
+            for (int i = 0; i != lstWeaponEditor_Conditions.Items.Count; i++)
+            {
+                lstWeaponEditor_Conditions.SetItemChecked(i, weap.Conditions.Contains(lstWeaponEditor_Conditions.Items[i].ToString()));
+            }
 
             chkWeaponEditor_AttackAllEnemies.Checked = weap.AttackAllEnemies;
             chkWeaponEditor_AttackFirst.Checked = weap.AttackFirst;
@@ -327,11 +336,12 @@ namespace DordeNix.Editors
         }
         private void chkWeaponEditor_InflictCondition_CheckedChanged(object sender, EventArgs e)
         {
+            if (chkWeaponEditor_InflictCondition.Checked) { chkWeaponEditor_RemoveCondition.Checked = false; }
         }
 
         private void chkWeaponEditor_RemoveCondition_CheckedChanged(object sender, EventArgs e)
         {
-
+            if (chkWeaponEditor_RemoveCondition.Checked) { chkWeaponEditor_InflictCondition.Checked = false; }
         }
 
         private void comWeaponEditor_Categories_SelectedIndexChanged(object sender, EventArgs e)

@@ -165,7 +165,7 @@ namespace DordeNix.Editors
 					LoadString = txtCreditsAndHelpEditor_Text.Text;
 
 					// Add to text
-					txtCreditsAndHelpEditor_Text.Text = line + "\n" + LoadString;
+					txtCreditsAndHelpEditor_Text.Text = LoadString + (LoadString == "" ? "" : "\n") + line;
 				}
 			}//End: Check For File
 

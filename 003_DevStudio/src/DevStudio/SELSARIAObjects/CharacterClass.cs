@@ -104,6 +104,14 @@ namespace SELSARIA.PC.Objects
                 {
                     pCharisma = Convert.ToInt16(line.Substring("Charisma=".Length));
                 }
+                else if (line.StartsWith("Defense="))
+                {
+                    pDefense = Convert.ToInt16(line.Substring("Defense=".Length));
+                }
+                else if (line.StartsWith("SkillCategories="))
+                {
+                    pSkillCategories.Add(line.Substring("SkillCategories=".Length));
+                }
             }
             return true;
         }

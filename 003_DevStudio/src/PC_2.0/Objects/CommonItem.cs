@@ -34,6 +34,10 @@ namespace SELSARIA.PC.Objects
                     {
                         pName = x.Substring("Name=".Length);
                     }
+                    else if (x.StartsWith("Filename="))
+                    {
+                        pFilename = x.Substring("Filename=".Length);
+                    }
                     else if (x.StartsWith("Description="))
                     {
                         pDescription = x.Substring("Description=".Length);

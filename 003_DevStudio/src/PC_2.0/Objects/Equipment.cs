@@ -183,6 +183,10 @@ namespace SELSARIA.PC.Objects
                     {
                         pDescription = x.Substring("Description=".Length);
                     }
+                    else if (x.StartsWith("RoomDescription="))
+                    {
+                        pRoomDescription = x.Substring("RoomDescription=".Length);
+                    }
                     else if (x.StartsWith("Category="))
                     {
                         pCategory = x.Substring("Category=".Length);
@@ -296,6 +300,25 @@ namespace SELSARIA.PC.Objects
                         else
                         {
                             pStrengthModifier = E_STATMODIFIER.SET;
+                        }
+                    }
+                    else if (x.StartsWith("Defense="))
+                    {
+                        pDefense = Convert.ToInt16(x.Substring("Defense=".Length));
+                    }
+                    else if (x.StartsWith("DefenseModifier="))
+                    {
+                        if (x.EndsWith("ADD"))
+                        {
+                            pDefenseModifier = E_STATMODIFIER.ADD;
+                        }
+                        else if (x.EndsWith("REMOVE"))
+                        {
+                            pDefenseModifier = E_STATMODIFIER.REMOVE;
+                        }
+                        else
+                        {
+                            pDefenseModifier = E_STATMODIFIER.SET;
                         }
                     }
                     else if (x.StartsWith("Dexterity="))

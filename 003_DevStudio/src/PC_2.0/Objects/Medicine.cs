@@ -213,6 +213,25 @@ namespace SELSARIA.PC.Objects
                             pStrengthModifier = E_STATMODIFIER.SET;
                         }
                     }
+                    else if (x.StartsWith("Defense="))
+                    {
+                        pDefense = Convert.ToInt16(x.Substring("Defense=".Length));
+                    }
+                    else if (x.StartsWith("DefenseModifier="))
+                    {
+                        if (x.EndsWith("ADD"))
+                        {
+                            pDefenseModifier = E_STATMODIFIER.ADD;
+                        }
+                        else if (x.EndsWith("REMOVE"))
+                        {
+                            pDefenseModifier = E_STATMODIFIER.REMOVE;
+                        }
+                        else
+                        {
+                            pDefenseModifier = E_STATMODIFIER.SET;
+                        }
+                    }
                     else if (x.StartsWith("Dexterity="))
                     {
                         pDexterity = Convert.ToInt16(x.Substring("Dexterity=".Length));

@@ -19,7 +19,7 @@ namespace DordeNix.Editors
         }
         private void frmStoryEditor_Load(object sender, EventArgs e)
         {
-            string tmpPath = gameEngine.Path_CurrentProject + gameEngine.CurrentProject.ProjectName + ".Story";
+            string tmpPath = gameEngine.Path_CurrentProject + gameEngine.CurrentProject.ProjectName + ".story";
             string entry = null;
             string tmpNewline = "\n";
             if (File.Exists(tmpPath))

@@ -82,7 +82,7 @@ namespace DordeNix.Editors
         private void btnClassCreator_Delete_Click(object sender, EventArgs e)
         {
             if (this.lstRaceEditor_Races.SelectedIndex == -1) { return; }
-            DialogResult result = MessageBox.Show("Are you sure you want to delete this class?", "SELSARIA Engine", MessageBoxButtons.YesNo);
+            DialogResult result = MessageBox.Show("Are you sure you want to delete this race?", "SELSARIA Engine", MessageBoxButtons.YesNo);
             if (result == DialogResult.No) { return; }
 
             File.Delete(this.gameEngine.Path_CurrentProject + @"Races\" + this.lstRaceEditor_Races.SelectedItem.ToString());

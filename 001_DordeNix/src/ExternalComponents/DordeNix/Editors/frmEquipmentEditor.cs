@@ -89,6 +89,8 @@ namespace DordeNix.Editors
             chkEquipmentEditor_IncreasedEvasion.Checked = false;
             chkEquipmentEditor_PreventCriticalHits.Checked = false;
             chkEquipmentEditor_SkillInvoke.Checked = false;
+            chkEquipmentEditor_Inflict.Checked = false;
+            chkEquipmentEditor_Resist.Checked = false;
 
             //Reset all the modifies
             comEquipmentEditor_CharismaModifier.SelectedIndex = 0;
@@ -375,7 +377,8 @@ namespace DordeNix.Editors
         {
             frmInputPromt prompt = new frmInputPromt();
             prompt.description = "Enter the pickup description for this item that will be displayed during runtime.";
-            if (!string.IsNullOrEmpty(txtEquipmentEditor_Name.Text)) { prompt.defaultText = "A " + txtEquipmentEditor_Name.Text + " is sitting on the floor."; }
+            if (desc != null) { prompt.defaultText = desc; }
+            else if (!string.IsNullOrEmpty(txtEquipmentEditor_Name.Text)) { prompt.defaultText = "A " + txtEquipmentEditor_Name.Text + " is sitting on the floor."; }
             else { prompt.defaultText = "A  $ObjectName is sitting on the floor."; }
             prompt.Show();
             while (prompt.Visible) { Application.DoEvents(); }

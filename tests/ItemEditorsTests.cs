@@ -1,0 +1,250 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DordeNix.Editors;
+using SELSARIA.PC.Engine;
+using SELSARIA.PC.Objects;
+using Xunit;
+using Attribute = SELSARIA.PC.Objects.Attribute;
+
+namespace SELSARIA.PC.Suite.Tests
+{
+    /// <summary>Each editor's round trip: fill the fields, Save, New, Load, and every field shows what was saved.</summary>
+    public class ItemEditorsTests
+    {
+        static Core Project()
+        {
+            Core engine = new Core();
+            engine.Path_CurrentProject = TestHelpers.NewFolder();
+            engine.CurrentProject.ProjectName = "Quest";
+            foreach (string folder in new[] { "Attributes", "Conditions", "Skills\\Magic", "Weapons\\Swords", "Medicine\\Potions", "Classes", "Races" })
+                Directory.CreateDirectory(engine.Path_CurrentProject + folder);
+            new Attribute { Name = "Fire", Filename = "Fire.attribute", ItemType = "Attributes" }.Save(engine.Path_CurrentProject);
+            new Condition { Name = "Burn", Filename = "Burn.condition", ItemType = "Conditions" }.Save(engine.Path_CurrentProject);
+            File.WriteAllText(engine.Path_CurrentProject + "Skills\\Magic\\Fireball.skill", "Name=Fireball");
+            return engine;
+        }
+
+        static void Fill(Form editor, params string[] pairs)
+        {
+            for (int i = 0; i < pairs.Length; i += 2)
+                TestHelpers.Set(editor, pairs[i], pairs[i + 1]);
+        }
+
+        /// <summary>The fields named in the pairs show the values given there.</summary>
+        static void Shows(Form editor, params string[] pairs)
+        {
+            for (int i = 0; i < pairs.Length; i += 2)
+                Assert.Equal(pairs[i] + "=" + pairs[i + 1], pairs[i] + "=" + TestHelpers.Get<Control>(editor, pairs[i]).Text);
+        }
+
+        static T Get<T>(Form editor, string name)
+        {
+            return TestHelpers.Get<T>(editor, name);
+        }
+
+        /// <summary>Opens the pick-up description dialog and returns what it showed, keeping it.</summary>
+        static string PickupShown(Form editor)
+        {
+            string shown = null;
+            using (new Dialogs().On<frmInputPromt>(p => { shown = Get<TextBox>(p, "txtInputPromt_TextField").Text; TestHelpers.Click(p, "btnInputPromt_OK_Click"); }))
+                TestHelpers.Click(editor, "btnPickup_Click");
+            return shown;
+        }
+
+        [Fact]
+        public void WeaponEditorRoundTrip()
+        {
+            Core engine = Project();
+            frmWeaponsEditor editor = new frmWeaponsEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                Assert.Equal("Please enter a valid weapon name first!", dialogs.Messages.Single());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Weapons\\Swords"));
+
+                string[] fields = { "txtWeaponEditor_Name", "Blade", "txtWeaponEditor_Description", "A sharp blade.", "txtWeaponEditor_Intelligence", "4", "txtWeaponEditor_ManaUsed", "6" };
+                Fill(editor, fields);
+                Get<ComboBox>(editor, "comWeaponEditor_IntelligenceModifier").SelectedIndex = 2;
+                Get<CheckedListBox>(editor, "lstWeaponEditor_Attributes").SetItemChecked(0, true);
+                Get<CheckedListBox>(editor, "lstWeaponEditor_Conditions").SetItemChecked(0, true);
+                Get<CheckBox>(editor, "chkWeaponEditor_RemoveCondition").Checked = true;
+                Get<CheckBox>(editor, "chkWeaponEditor_InflictCondition").Checked = true;
+                Assert.False(Get<CheckBox>(editor, "chkWeaponEditor_RemoveCondition").Checked);
+                Get<CheckBox>(editor, "chkWeaponEditor_InvokeSkill").Checked = true;
+                Get<ComboBox>(editor, "comWeaponEditor_SkillCategory").SelectedItem = "Magic";
+                Get<ComboBox>(editor, "comWeaponEditor_SkillList").SelectedItem = "Fireball.skill";
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+
+                Fill(editor, "txtWeaponEditor_ManaUsed", "9");
+                Get<ListBox>(editor, "lstWeaponEditor_Weapons").SelectedItem = "Blade.weapon";
+                TestHelpers.Click(editor, "btnWeaponEditor_LoadEquipment_Click");
+                Shows(editor, fields);
+                Shows(editor, "comWeaponEditor_IntelligenceModifier", "SET", "comWeaponEditor_SkillList", "Fireball.skill");
+                Assert.True(Get<CheckedListBox>(editor, "lstWeaponEditor_Attributes").GetItemChecked(0));
+                Assert.True(Get<CheckedListBox>(editor, "lstWeaponEditor_Conditions").GetItemChecked(0));
+                Assert.True(Get<CheckBox>(editor, "chkWeaponEditor_InflictCondition").Checked);
+            }
+            editor.Close();
+        }
+
+        [Fact]
+        public void EquipmentEditorRoundTrip()
+        {
+            Core engine = Project();
+            frmEquipmentEditor editor = new frmEquipmentEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Fill(editor, "txtEquipmentEditor_Description", "");
+                TestHelpers.Click(editor, "btnEquipmentEditor_SaveEquipment_Click");
+                Assert.Equal("Please enter a valid equipment description.", dialogs.Messages.Single());
+
+                string[] fields = { "txtEquipmentEditor_Name", "Helm", "txtEquipmentEditor_Description", "An iron helm.", "txtEquipmentEditor_Defense", "5", "txtEquipmentEditor_Intelligence", "2" };
+                Fill(editor, fields);
+                Get<ComboBox>(editor, "comEquipmentEditor_DefenseModifier").SelectedIndex = 1;
+                Get<CheckBox>(editor, "chkEquipmentEditor_Inflict").Checked = true;
+                using (new Dialogs().On<frmInputPromt>(p => { TestHelpers.Set(p, "txtInputPromt_TextField", "A helm gleams here."); TestHelpers.Click(p, "btnInputPromt_OK_Click"); }))
+                    TestHelpers.Click(editor, "btnPickup_Click");
+                TestHelpers.Click(editor, "btnEquipmentEditor_SaveEquipment_Click");
+
+                TestHelpers.Click(editor, "btnEquipmentEditor_NewEquipment_Click");
+                Assert.False(Get<CheckBox>(editor, "chkEquipmentEditor_Inflict").Checked);
+                Get<ListBox>(editor, "lstEquipmentEditor_EquipmentList").SelectedItem = "Helm.equipment";
+                TestHelpers.Click(editor, "btnEquipmentEditor_LoadEquipment_Click");
+                Shows(editor, fields);
+                Shows(editor, "comEquipmentEditor_DefenseModifier", "Remove");
+                Assert.Equal("A helm gleams here.", PickupShown(editor));
+            }
+            editor.Close();
+        }
+
+        [Fact]
+        public void MedicineEditorRoundTrip()
+        {
+            Core engine = Project();
+            frmMedicineEditor editor = new frmMedicineEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Fill(editor, "txtMedicineEditor_Description", "A red potion.");
+                TestHelpers.Click(editor, "btnMedicineEditor_SaveMedicine_Click");
+                Assert.Equal("Please enter a valid Medicine Name!", dialogs.Messages.Single());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Medicine\\Potions"));
+
+                string[] fields = { "txtMedicineEditor_Name", "Potion", "txtMedicineEditor_Description", "A red potion.", "txtMedicineEditor_Defense", "3", "txtMedicineEditor_Intelligence", "2" };
+                Fill(editor, fields);
+                Get<ComboBox>(editor, "comMedicineEditor_DefenseModifier").SelectedIndex = 2;
+                TestHelpers.Click(editor, "btnMedicineEditor_SaveMedicine_Click");
+                TestHelpers.Click(editor, "btnMedicineEditor_NewMedicine_Click");
+                Get<ListBox>(editor, "lstMedicineEditor_MedicineList").SelectedItem = "Potion.medicine";
+                TestHelpers.Click(editor, "btnMedicineEditor_LoadMedicine_Click");
+                Shows(editor, fields);
+                Shows(editor, "comMedicineEditor_DefenseModifier", "SET");
+            }
+            editor.Close();
+        }
+
+        [Fact]
+        public void ClassCreatorRoundTrip()
+        {
+            Core engine = Project();
+            frmClassEditor editor = new frmClassEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs().On<frmDescriptions>(d => { TestHelpers.Set(d, "txtDescriptions_Description", "Masters of fire."); TestHelpers.Click(d, "btnDescriptions_OK_Click"); }))
+            {
+                TestHelpers.Click(editor, "btnClassCreator_New_Click");
+                string[] fields = { "txtCustomPlayer_ClassName", "Mage", "txtCustomPlayer_ClassDefense", "8", "txtClassEditor_ClassIntelligence", "12" };
+                Fill(editor, fields);
+                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                Assert.Equal("Please create a description for this class before saving.", dialogs.Messages.Single());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Classes"));
+
+                TestHelpers.Click(editor, "btnClassEditor_ClassDesc_Click");
+                Get<ListBox>(editor, "lstClassCreator_AvailableSkills").SelectedItem = "Magic";
+                TestHelpers.Click(editor, "btnClassCreator_AddSkill_Click");
+                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+
+                Get<ListBox>(editor, "lstClassCreator_Classes").SelectedItem = "Mage.class";
+                TestHelpers.Click(editor, "btnClassCreator_Modify_Click");
+                Shows(editor, fields);
+                Assert.Equal(new object[] { "Magic" }, Get<ListBox>(editor, "lstClassCreator_UsedSkills").Items.Cast<object>());
+                Assert.Equal("Masters of fire.", TestHelpers.Get<string>(editor, "desc"));
+            }
+            editor.Close();
+        }
+
+        [Fact]
+        public void CommonItemEditorRoundTripKeepsTheFileName()
+        {
+            Core engine = Project();
+            frmCommonItem editor = new frmCommonItem(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                TestHelpers.Click(editor, "btnCommonItem_Save_Click");
+                Assert.Equal("Please enter a valid name!", dialogs.Messages.Single());
+
+                string[] fields = { "txtCommonItem_Name", "Rope", "txtCommonItem_Description", "A long rope.", "txtPickup", "A rope lies here.", "txtCommonItem_Cost", "4" };
+                Fill(editor, fields);
+                TestHelpers.Click(editor, "btnCommonItem_Save_Click");
+                Get<ListBox>(editor, "lstCommonItem_CommonItems").SelectedItem = "Rope.common";
+                TestHelpers.Click(editor, "btnCommonItem_Load_Click");
+                Shows(editor, fields);
+            }
+            editor.Close();
+
+            CommonItem rope = new CommonItem();
+            rope.Load(engine.Path_CurrentProject, "Rope.common");
+            Assert.Equal("Rope.common", rope.Filename);
+        }
+
+        [Fact]
+        public void StoryAndCreditsEditorsShowWhatTheySaved()
+        {
+            Core engine = Project();
+            using (new Dialogs())
+            {
+                frmStoryEditor story = new frmStoryEditor(engine);
+                story.Show();
+                TestHelpers.Set(story, "txtStoryEditor_ProjectStory", "Long ago\nin $world");
+                TestHelpers.Click(story, "mnuStoryEditor_Save_Click");
+                story.Close();
+                story = new frmStoryEditor(engine);
+                story.Show();
+                Shows(story, "txtStoryEditor_ProjectStory", "Long ago\nin $world");
+                story.Close();
+
+                frmCreditsAndHelpEditor credits = new frmCreditsAndHelpEditor(engine);
+                credits.Show();
+                TestHelpers.Set(credits, "txtCreditsAndHelpEditor_Text", "Made by Ann\nType Walk North");
+                TestHelpers.Click(credits, "mnuCreditsAndHelpEditor_Save_Click");
+                credits.Close();
+                credits = new frmCreditsAndHelpEditor(engine);
+                credits.Show();
+                Shows(credits, "txtCreditsAndHelpEditor_Text", "Made by Ann\nType Walk North");
+                credits.Close();
+            }
+        }
+
+        [Fact]
+        public void RaceEditorAsksBeforeDeletingARace()
+        {
+            Core engine = Project();
+            frmRaceEditor editor = new frmRaceEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.No })
+            {
+                TestHelpers.Click(editor, "btnClassCreator_New_Click");
+                TestHelpers.Set(editor, "txtRaceEditor_Name", "Elf");
+                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                Get<ListBox>(editor, "lstRaceEditor_Races").SelectedItem = "Elf.race";
+                TestHelpers.Click(editor, "btnClassCreator_Delete_Click");
+                Assert.Equal("Are you sure you want to delete this race?", dialogs.Messages.Single());
+                Assert.True(File.Exists(engine.Path_CurrentProject + "Races\\Elf.race"));
+            }
+            editor.Close();
+        }
+    }
+}
