@@ -102,7 +102,7 @@ namespace DordeNix.Editors
             room = new Room();
             room.Load(gameEngine.Path_CurrentProject, comWorlds.SelectedItem.ToString() + "\\" + lstRooms.SelectedItem.ToString());
             label1.Text = "Room Name: " + room.Name;
-            comAddedObjectTypes.Refresh();
+            comAddedObjectTypes_SelectedIndexChanged(sender, e);
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -155,6 +155,7 @@ namespace DordeNix.Editors
                 room.Weapons.Add(w);
             }
 
+            comAddedObjectTypes_SelectedIndexChanged(sender, e);
             MessageBox.Show("Process completed.", "SELSARIA Engine");
         }
 

@@ -625,6 +625,13 @@ namespace DordeNix.Editors
             roomToSave.Description = this.txtRoomEditor_RoomDescription.Text;
             roomToSave.IsStartingRoom = chkRoomEditor_StartingRoom.Checked;
             roomToSave.IsSafeRoom = this.chkRoomEditor_SafeZone.Checked;
+
+            // Keep the objects that Room Objects put into the loaded room.
+            roomToSave.Weapons.AddRange(this.currentRoom.Weapons);
+            roomToSave.Equipment.AddRange(this.currentRoom.Equipment);
+            roomToSave.Medicine.AddRange(this.currentRoom.Medicine);
+            roomToSave.Books.AddRange(this.currentRoom.Books);
+            roomToSave.CommonItems.AddRange(this.currentRoom.CommonItems);
             
             // Add the Doors
             if(northRoom != null && northWorld != null)
