@@ -220,6 +220,32 @@ namespace SELSARIA.PC.Suite.Tests
         }
 
         [Fact]
+        public void EveryEditorOpensFromTheEditorsMenuOnTheSavedProject()
+        {
+            string name = NewName();
+            Type[] editors = { typeof(frmStoryEditor), typeof(frmCreditsAndHelpEditor), typeof(frmClassEditor), typeof(frmRaceEditor),
+                typeof(frmProjectEditor_CustomPlayer), typeof(frmDialogEditor), typeof(frmBookMaker), typeof(frmCommonItem), typeof(frmEquipmentEditor),
+                typeof(frmMedicineEditor), typeof(frmWeaponsEditor), typeof(frmRoomEditor), typeof(frmRoomObjectManager), typeof(frmAttributeEditor),
+                typeof(frmConditionEditor), typeof(frmSkillDesigner) };
+            string[] items = { "StoryEditor", "CreditsAndHelpEditor", "ClassEditor", "RaceEditor", "CustomPlayer", "DialogEditor", "BookMaker", "CommonItems",
+                "EquipmentEditor", "MedicineEditor", "WeaponEditor", "RoomEditor", "roomObjectsToolStripMenuItem", "AttributeEditor", "ConditionEditor", "SkillsGenerator" };
+            using (Dialogs dialogs = new Dialogs())
+            {
+                frmProjectEditor editor = Open(Engine());
+                NewProject(editor, name);
+                for (int i = 0; i < editors.Length; i++)
+                {
+                    Form opened = null;
+                    dialogs.On(editors[i], f => { opened = f; f.Close(); });
+                    TestHelpers.Click(editor, (items[i].StartsWith("room") ? "" : "mnuProjectEditor_") + items[i] + "_Click");
+                    Assert.True(opened != null && opened.Text.EndsWith("(" + name + ")"), items[i]);
+                }
+                editor.Close();
+                Directory.Delete(ProjectsPath + name, true);
+            }
+        }
+
+        [Fact]
         public void HelpTestAndExitMenus()
         {
             Core engine = Engine();

@@ -70,7 +70,12 @@ namespace SELSARIA.PC.Suite.Tests
 
         public Dialogs On<T>(Action<T> handler) where T : Form
         {
-            handlers[typeof(T)] = f => handler((T)f);
+            return On(typeof(T), f => handler((T)f));
+        }
+
+        public Dialogs On(Type form, Action<Form> handler)
+        {
+            handlers[form] = handler;
             return this;
         }
 
