@@ -14,11 +14,7 @@ namespace SELSARIA.PC.Suite.Tests
     {
         static Core Project()
         {
-            Core engine = new Core();
-            engine.Path_CurrentProject = TestHelpers.NewFolder();
-            engine.CurrentProject.ProjectName = "Quest";
-            foreach (string folder in new[] { "Attributes", "Conditions", "Skills\\Magic", "Weapons\\Swords", "Medicine\\Potions", "Classes", "Races" })
-                Directory.CreateDirectory(engine.Path_CurrentProject + folder);
+            Core engine = TestHelpers.NewProject("Attributes", "Conditions", "Skills\\Magic", "Weapons\\Swords", "Medicine\\Potions", "Classes", "Races");
             new Attribute { Name = "Fire", Filename = "Fire.attribute", ItemType = "Attributes" }.Save(engine.Path_CurrentProject);
             new Condition { Name = "Burn", Filename = "Burn.condition", ItemType = "Conditions" }.Save(engine.Path_CurrentProject);
             File.WriteAllText(engine.Path_CurrentProject + "Skills\\Magic\\Fireball.skill", "Name=Fireball");

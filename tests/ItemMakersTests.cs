@@ -10,18 +10,10 @@ namespace SELSARIA.PC.Suite.Tests
 {
     public class ItemMakersTests
     {
-        static Core Project()
-        {
-            Core engine = new Core();
-            engine.Path_CurrentProject = TestHelpers.NewFolder();
-            engine.CurrentProject.ProjectName = "Quest";
-            return engine;
-        }
-
         [Fact]
         public void BookMakerSavesLoadsAndDeletesBooks()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject();
             Directory.CreateDirectory(engine.Path_CurrentProject + "Skills\\Magic");
             File.WriteAllText(engine.Path_CurrentProject + "Skills\\Magic\\Fireball.skill", "Name=Fireball");
 
@@ -65,7 +57,7 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void DialogEditorKeepsKeywordsAndItsOwnCategory()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject();
             frmDialogEditor editor = new frmDialogEditor(engine);
             editor.Show();
             string category = "Greetings";

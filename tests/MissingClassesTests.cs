@@ -13,19 +13,10 @@ namespace SELSARIA.PC.Suite.Tests
 {
     public class MissingClassesTests
     {
-        static Core Project()
-        {
-            Core engine = new Core();
-            engine.Path_CurrentProject = TestHelpers.NewFolder();
-            Directory.CreateDirectory(engine.Path_CurrentProject + "Classes");
-            engine.CurrentProject.ProjectName = "Quest";
-            return engine;
-        }
-
         [Fact]
         public void RaceDescriptionTypedInTheDialogIsSavedAndShownAgain()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject("Classes");
             frmRaceEditor editor = new frmRaceEditor(engine);
             editor.Show();
             using (Dialogs dialogs = new Dialogs().On<frmDescriptions>(d =>
@@ -63,7 +54,7 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void CommandWordsSetInTheDialogAreSavedAndLoaded()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject("Classes");
             frmCustomCommands dialog = new frmCustomCommands(engine);
             dialog.Show();
             Assert.Equal("Walk", TestHelpers.Get<TextBox>(dialog, "txtCustomCommands_Walk").Text);

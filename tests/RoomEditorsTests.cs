@@ -10,15 +10,6 @@ namespace SELSARIA.PC.Suite.Tests
 {
     public class RoomEditorsTests
     {
-        static Core Project()
-        {
-            Core engine = new Core();
-            engine.Path_CurrentProject = TestHelpers.NewFolder();
-            engine.CurrentProject = new ProjectInformation(engine) { ProjectName = "Quest" };
-            Directory.CreateDirectory(engine.Path_CurrentProject + "Worlds");
-            return engine;
-        }
-
         static T Get<T>(Form form, string name)
         {
             return TestHelpers.Get<T>(form, name);
@@ -39,7 +30,7 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void RoomEditorMakesAWorldOfLinkedRoomsAndTheStartingRoom()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject("Worlds");
             frmRoomEditor editor = new frmRoomEditor(engine);
             editor.Show();
             using (Dialogs dialogs = new Dialogs().On<frmInputPromt>(p =>
@@ -101,7 +92,7 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void RoomObjectsArePlacedSavedAndKeptWhenTheRoomIsResaved()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject("Worlds");
             string path = engine.Path_CurrentProject;
             foreach (string folder in new[] { "Worlds\\Castle", "Books", "CommonItems", "Equipment\\Head", "Medicine\\Potions", "Weapons\\Swords", "Skills" })
                 Directory.CreateDirectory(path + folder);

@@ -10,18 +10,10 @@ namespace SELSARIA.PC.Suite.Tests
 {
     public class SkillEditorsTests
     {
-        static Core Project()
-        {
-            Core engine = new Core();
-            engine.Path_CurrentProject = TestHelpers.NewFolder();
-            engine.CurrentProject.ProjectName = "Quest";
-            return engine;
-        }
-
         [Fact]
         public void ConditionEditorSavesLoadsAndDeletesConditions()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject();
             frmConditionEditor editor = new frmConditionEditor(engine);
             editor.Show();
             using (Dialogs dialogs = new Dialogs())
@@ -61,7 +53,7 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void SkillDesignerSavesLoadsAndDeletesSkillsWithTheirConditionsAndAttributes()
         {
-            Core engine = Project();
+            Core engine = TestHelpers.NewProject();
             Directory.CreateDirectory(engine.Path_CurrentProject + "Attributes");
             Directory.CreateDirectory(engine.Path_CurrentProject + "Conditions");
             new Attribute { Name = "Fire", Filename = "Fire.attribute", ItemType = "Attributes" }.Save(engine.Path_CurrentProject);

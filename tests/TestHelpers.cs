@@ -22,6 +22,17 @@ namespace SELSARIA.PC.Suite.Tests
             return path + "\\";
         }
 
+        /// <summary>A project of the name Quest in a new folder, as the editors find it after a Save or Load.</summary>
+        public static SELSARIA.PC.Engine.Core NewProject(params string[] folders)
+        {
+            SELSARIA.PC.Engine.Core engine = new SELSARIA.PC.Engine.Core();
+            engine.Path_CurrentProject = NewFolder();
+            engine.CurrentProject = new SELSARIA.PC.Engine.ProjectInformation(engine) { ProjectName = "Quest" };
+            foreach (string folder in folders)
+                Directory.CreateDirectory(engine.Path_CurrentProject + folder);
+            return engine;
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, Any).GetValue(form);
