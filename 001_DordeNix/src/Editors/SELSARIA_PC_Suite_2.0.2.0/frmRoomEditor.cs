@@ -53,7 +53,6 @@ namespace DordeNix.Editors
 
             // Check the ExistingWorlds Directory and load all the files.
             string[] Worlds;
-            int directorylength = this.gameEngine.Path_CurrentProject.Length + "Worlds\\".Length;
             Worlds = System.IO.Directory.GetDirectories(this.gameEngine.Path_CurrentProject + "Worlds\\");
 
             foreach (string SingleFile in Worlds)
