@@ -59,10 +59,12 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void NewSaveLoadAndDeleteAProjectWithItsSettings()
         {
-            string name = NewName();
+            string name = NewName(), other = NewName();
             using (Dialogs dialogs = new Dialogs())
             {
-                frmProjectEditor editor = Open(Engine());
+                Core engine = Engine();
+                frmProjectEditor editor = Open(engine);
+                NewProject(editor, other);
                 NewProject(editor, name);
                 string path = ProjectsPath + name + "\\";
                 Assert.True(File.Exists(path + name + ".information"));
@@ -80,13 +82,14 @@ namespace SELSARIA.PC.Suite.Tests
                 Control<CheckBox>(editor, "chkProjectEditor_UseCustomPlayer").Checked = true;
                 Control<ComboBox>(editor, "comProjectEditor_Players").SelectedItem = "Hero.player";
                 Control<CheckBox>(editor, "chkProjectEditor_UsePartyMembers").Checked = true;
-                Control<ComboBox>(editor, "comProjectEditor_MaxMembers").SelectedItem = "3";
+                Control<ComboBox>(editor, "comProjectEditor_MaxMembers").SelectedItem = "4";
+                engine.CurrentProject.StartingWorld = "Castle";
+                engine.CurrentProject.StartingRoom = "Hall.room";
                 TestHelpers.Click(editor, "mnuProjectEditor_SaveProject_Click");
                 editor.Close();
 
-                // After a restart the project is listed and comes back as it was saved.
+                // After a restart each project comes back as it was saved, and saves again so.
                 editor = Open(Engine());
-                LoadProject(editor, name);
                 LoadProject(editor, name);
                 Assert.Equal("Ann", Control<TextBox>(editor, "txtProjectEditor_ProjectAuthor").Text);
                 Assert.False(Control<CheckBox>(editor, "chkProjectEditor_AutoSave").Checked);
@@ -97,7 +100,21 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.Equal(new object[] { "Hero.player" }, Control<ComboBox>(editor, "comProjectEditor_Players").Items.Cast<object>());
                 Assert.Equal("Hero.player", Control<ComboBox>(editor, "comProjectEditor_Players").Text);
                 Assert.True(Control<CheckBox>(editor, "chkProjectEditor_UsePartyMembers").Checked);
-                Assert.Equal("3", Control<ComboBox>(editor, "comProjectEditor_MaxMembers").Text);
+                Assert.Equal("4", Control<ComboBox>(editor, "comProjectEditor_MaxMembers").Text);
+                Assert.Equal("Starting Room: Castle->Hall.room", Control<Label>(editor, "lblProjectEditor_StartingRoom").Text);
+                TestHelpers.Click(editor, "mnuProjectEditor_SaveProject_Click");
+                Assert.Contains("IsCustomPlayer=True", File.ReadAllText(path + name + ".information"));
+                Assert.Contains("NumberOfPartyMembers=4", File.ReadAllText(path + name + ".information"));
+
+                // The other project has neither a custom player, party members nor a starting room.
+                LoadProject(editor, other);
+                Assert.False(Control<CheckBox>(editor, "chkProjectEditor_UseCustomPlayer").Checked);
+                Assert.False(Control<CheckBox>(editor, "chkProjectEditor_UsePartyMembers").Checked);
+                Assert.Equal("Starting Room: No starting room found!", Control<Label>(editor, "lblProjectEditor_StartingRoom").Text);
+                TestHelpers.Click(editor, "mnuProjectEditor_SaveProject_Click");
+                Assert.Contains("IsCustomPlayer=False", File.ReadAllText(ProjectsPath + other + "\\" + other + ".information"));
+                Directory.Delete(ProjectsPath + other, true);
+                LoadProject(editor, name);
 
                 // Delete asks first: No keeps it, Yes removes it.
                 dialogs.Answer = DialogResult.No;
@@ -179,11 +196,11 @@ namespace SELSARIA.PC.Suite.Tests
         }
 
         [Fact]
-        public void PublishCopiesEveryFileAndFolderAndThePublishedGamePlays()
+        public void PublishCopiesEveryFileAndFolderButTheSavedGameAndThePublishedGamePlays()
         {
             string name = NewName();
             Core engine = Engine();
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs().On<frmConsole>(c => { TestHelpers.Type(c, "save"); c.Close(); }))
             {
                 frmProjectEditor editor = Open(engine);
                 TestHelpers.Click(editor, "mnuProjectEditor_PublishProject_Click");
@@ -198,6 +215,8 @@ namespace SELSARIA.PC.Suite.Tests
                 engine.CurrentProject.StartingWorld = "Castle";
                 engine.CurrentProject.StartingRoom = "Hall.room";
                 engine.CurrentProject.Save(path, name + ".information");
+                TestHelpers.Click(editor, "mnuProjectEditor_TestProject_Click");
+                Assert.True(File.Exists(path + "Saved\\player.save"));
 
                 int messages = dialogs.Messages.Count;
                 TestHelpers.Click(editor, "mnuProjectEditor_PublishProject_Click");
@@ -205,7 +224,8 @@ namespace SELSARIA.PC.Suite.Tests
                 string published = Directory.GetDirectories(engine.Path_Root + "Published\\" + name)[0] + "\\";
                 Func<string, string[]> tree = root => Directory.GetFileSystemEntries(root, "*", SearchOption.AllDirectories)
                     .Select(p => p.Substring(root.Length)).OrderBy(p => p).ToArray();
-                Assert.Equal(tree(path), tree(published));
+                Assert.Equal(tree(path).Where(p => !p.Contains("Saved")), tree(published));
+                Assert.False(Directory.Exists(published + "Saved"));
                 editor.Close();
                 Directory.Delete(path, true);
 

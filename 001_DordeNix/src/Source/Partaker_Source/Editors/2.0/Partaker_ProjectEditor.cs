@@ -211,7 +211,6 @@ namespace DordeNix.Editors
                 if (comProjectEditor_Players.Items.Contains(gameEngine.CurrentProject.CustomPlayerName))
                 {
                     comProjectEditor_Players.SelectedItem = gameEngine.CurrentProject.CustomPlayerName;
-                    chkProjectEditor_UseCustomPlayer.Checked = gameEngine.CurrentProject.IsCustomPlayer;
                 }
                 else
                 {
@@ -221,13 +220,14 @@ namespace DordeNix.Editors
                     }
                 }
             }
+            chkProjectEditor_UseCustomPlayer.Checked = gameEngine.CurrentProject.IsCustomPlayer;
             
             // Party Member options
             comProjectEditor_MaxMembers.SelectedIndex = comProjectEditor_MaxMembers.Items.IndexOf(gameEngine.CurrentProject.NumberOfPartyMembers.ToString());
             chkProjectEditor_UsePartyMembers.Checked = gameEngine.CurrentProject.IsPartyMembers;
 
             // If the Starting Room is not set then the text will say so.
-            if (gameEngine.CurrentProject.StartingRoom == null && gameEngine.CurrentProject.StartingWorld == null)
+            if (string.IsNullOrEmpty(gameEngine.CurrentProject.StartingRoom) && string.IsNullOrEmpty(gameEngine.CurrentProject.StartingWorld))
             {
                 this.lblProjectEditor_StartingRoom.Text = "Starting Room: No starting room found!";
             }
@@ -317,8 +317,13 @@ namespace DordeNix.Editors
             string strProjectPath = new DirectoryInfo(gameEngine.Path_CurrentProject).FullName;
             fsearcher.Find_Directory(gameEngine.Path_CurrentProject, true);
 
+            //A game saved while testing (Saved\) is not part of the project.
+            string strSavedPath = new DirectoryInfo(gameEngine.Path_CurrentProject + "Saved").FullName + Path.DirectorySeparatorChar;
+
             foreach (DirectoryInfo d in fsearcher.DirectoryMatches)
             {
+                if ((d.FullName + Path.DirectorySeparatorChar).StartsWith(strSavedPath))
+                    continue;
                 Directory.CreateDirectory(strPublishPath + "\\" + d.FullName.Substring(strProjectPath.Length));
             }
 
@@ -326,6 +331,8 @@ namespace DordeNix.Editors
 
             foreach (FileInfo fSource in fsearcher.FileMatches)
             {
+                if (fSource.FullName.StartsWith(strSavedPath))
+                    continue;
                 File.Copy(fSource.FullName, strPublishPath + "\\" + fSource.FullName.Substring(strProjectPath.Length));
             }
 
@@ -693,7 +700,7 @@ namespace DordeNix.Editors
                 }
                 else
                 {
-                    this.comProjectEditor_MaxMembers.SelectedItem = (gameEngine.CurrentProject.NumberOfPartyMembers);
+                    this.comProjectEditor_MaxMembers.SelectedItem = (gameEngine.CurrentProject.NumberOfPartyMembers.ToString());
                 }
             }
             else
