@@ -10,8 +10,8 @@ namespace SELSARIA.PC.Suite.Tests
     public class RuntimeTests
     {
         /// <summary>
-        /// A small game written with the project's own classes: world Castle, the Hall (starting room, a potion and a diary in it)
-        /// with a door north to the Tower and a door message for the east.
+        /// A small game written with the project's own classes: world Castle, the Hall (starting room, a potion of one use,
+        /// an unlimited elixir and a diary in it) with a door north to the Tower (a key in it) and a door message for the east.
         /// </summary>
         static Core Game(bool realtime = true)
         {
@@ -19,10 +19,15 @@ namespace SELSARIA.PC.Suite.Tests
             Directory.CreateDirectory(path + "Worlds\\Castle");
             Directory.CreateDirectory(path + "Medicine\\Potions");
             Directory.CreateDirectory(path + "Books");
+            Directory.CreateDirectory(path + "CommonItems");
 
             Medicine potion = new Medicine { Name = "Potion", Filename = "Potion.medicine", Category = "Potions", ItemType = "Medicine",
                 Description = "A red potion.", RoomDescription = "A potion stands on a shelf.", Health = 5, Strength = 3, StrengthModifier = Item.E_STATMODIFIER.SET };
             potion.Save(path);
+            Medicine elixir = new Medicine { Name = "Elixir", Filename = "Elixir.medicine", Category = "Potions", ItemType = "Medicine", Defense = 2, NumberOfUses = 0 };
+            elixir.Save(path);
+            CommonItem key = new CommonItem { Name = "Key", Filename = "Key.item", ItemType = "CommonItems", RoomDescription = "A $CommonItem is sitting on the floor." };
+            key.Save(path);
             Book diary = new Book { Name = "Diary", Filename = "Diary.book", ItemType = "Books", Description = "An old diary.",
                 RoomDescription = "A diary lies on the table.", Story = "Dear $player, welcome to $project." };
             diary.Save(path);
@@ -31,10 +36,12 @@ namespace SELSARIA.PC.Suite.Tests
             hall.Doors.North = new Room.s_door { Name = "Tower", Filename = "Tower.room", World = "Castle", Description = "Stairs lead north." };
             hall.Doors.East.InvalidDirection_Message = "A wall blocks the way east.";
             hall.Medicine.Add(potion);
+            hall.Medicine.Add(elixir);
             hall.Books.Add(diary);
             hall.Save(path);
             Room tower = new Room { Name = "Tower", Filename = "Tower.room", World = "Castle", Category = "Castle", ItemType = "Worlds", Description = "The top of the tower." };
             tower.Doors.South = new Room.s_door { Name = "Hall", Filename = "Hall.room", World = "Castle", Description = "Stairs lead down." };
+            tower.CommonItems.Add(key);
             tower.Save(path);
 
             Core engine = new Core();
@@ -74,6 +81,7 @@ namespace SELSARIA.PC.Suite.Tests
             string answer = TestHelpers.Type(console, "WALK north");
             Assert.Contains("The top of the tower.", answer);
             Assert.Contains("Stairs lead down.", answer);
+            Assert.Contains("A Key is sitting on the floor.", answer);
             TestHelpers.Click(console, "btnConsole_South_Click");
             Assert.Contains("A hall of Castle.", TestHelpers.Type(console, "look"));
             console.Close();
@@ -128,6 +136,36 @@ namespace SELSARIA.PC.Suite.Tests
             Assert.Contains("A diary lies on the table.", TestHelpers.Type(console, "look"));
             Assert.Contains("Carrying: nothing", TestHelpers.Type(console, "info"));
             Assert.Contains("There is nobody here to talk to.", TestHelpers.Type(console, "talk"));
+            console.Close();
+        }
+
+        [Fact]
+        public void RoomsKeepWhatWasTakenFromThemAndThrownIntoThem()
+        {
+            frmConsole console = Start(Game());
+            TestHelpers.Type(console, "find diary");
+            TestHelpers.Type(console, "walk north");
+            TestHelpers.Type(console, "throw diary");
+            TestHelpers.Type(console, "walk south");
+            Assert.Contains("There is no diary here.", TestHelpers.Type(console, "find diary"));
+            Assert.Contains("A diary lies on the table.", TestHelpers.Type(console, "walk north"));
+            console.Close();
+        }
+
+        [Fact]
+        public void UnlimitedMedicineStaysAndItsDefenseOutlastsARestart()
+        {
+            Core engine = Game();
+            frmConsole console = Start(engine);
+            TestHelpers.Type(console, "find elixir");
+            TestHelpers.Type(console, "use elixir");
+            Assert.Contains("Defense: 4,", TestHelpers.Type(console, "use elixir"));
+            Assert.Contains("Carrying: Elixir", TestHelpers.Type(console, "info"));
+            TestHelpers.Type(console, "save");
+            console.Close();
+
+            console = Start(engine);
+            Assert.Contains("Defense: 4,", TestHelpers.Type(console, "info"));
             console.Close();
         }
 

@@ -550,6 +550,10 @@ namespace SELSARIA.PC.Objects
                 {
                     this.pStrength = Convert.ToInt16(s.Substring("Strength=".Length));
                 }
+                else if (s.StartsWith("Defense="))
+                {
+                    this.pDefense = Convert.ToInt16(s.Substring("Defense=".Length));
+                }
                 else if (s.StartsWith("Dexterity="))
                 {
                     this.pDexterity = Convert.ToInt16(s.Substring("Dexterity=".Length));

@@ -15,6 +15,8 @@ namespace SELSARIA.PC.Runtime
     {
         private Core gameEngine;
         private Player player;
+        // Every room once it is loaded, by its world and file name: it keeps what was taken from it and thrown into it.
+        private Dictionary<string, Room> rooms = new Dictionary<string, Room>();
 
         public frmConsole(Core engineClass)
         {
@@ -75,12 +77,12 @@ namespace SELSARIA.PC.Runtime
             if (File.Exists(gameEngine.Path_CurrentProject + "Saved\\" + player.Filename))
             {
                 player.Load(gameEngine.Path_CurrentProject, player.Filename);
+                rooms[player.Location.World + "\\" + player.Location.Filename] = player.Location;
                 Write("Welcome back, " + gameEngine.keyWords.PlayerName + ".");
             }
             else
             {
-                player.Location = new Room();
-                player.Location.Load(gameEngine.Path_CurrentProject, gameEngine.CurrentProject.StartingWorld + "\\" + gameEngine.CurrentProject.StartingRoom);
+                player.Location = Enter(gameEngine.CurrentProject.StartingWorld, gameEngine.CurrentProject.StartingRoom);
             }
             ShowRoom();
         }
@@ -219,12 +221,25 @@ namespace SELSARIA.PC.Runtime
                 return;
             }
 
-            player.Location = new Room();
-            player.Location.Load(gameEngine.Path_CurrentProject, door.World + "\\" + door.Filename);
+            player.Location = Enter(door.World, door.Filename);
             ShowRoom();
 
             if (door.ForceSave || gameEngine.CurrentProject.IsAutoSave)
                 SaveGame();
+        }
+
+        /// <summary>
+        /// The room of that world and file: loaded the first time, then the same room for the rest of the game.
+        /// </summary>
+        private Room Enter(string world, string filename)
+        {
+            string key = world + "\\" + filename;
+            if (!rooms.ContainsKey(key))
+            {
+                rooms[key] = new Room();
+                rooms[key].Load(gameEngine.Path_CurrentProject, key);
+            }
+            return rooms[key];
         }
 
         private void Use(string name)
@@ -248,8 +263,8 @@ namespace SELSARIA.PC.Runtime
                 player.Wisdom = Apply(player.Wisdom, medicine.Wisdom, medicine.WisdomModifier);
                 player.Charisma = Apply(player.Charisma, medicine.Charisma, medicine.CharismaModifier);
 
-                medicine.NumberOfUses--;
-                if (medicine.NumberOfUses <= 0)
+                // No number of uses (0) is Unlimited.
+                if (medicine.NumberOfUses > 0 && --medicine.NumberOfUses == 0)
                     player.Medicines.Remove(medicine);
                 Write("You used the " + medicine.Name + "." + Environment.NewLine + Stats());
             }
@@ -337,7 +352,7 @@ namespace SELSARIA.PC.Runtime
             Write(room.Name + Environment.NewLine + room.Description);
             foreach (IList list in RoomLists())
                 foreach (Item item in list)
-                    Write(item.RoomDescription);
+                    Write((item.RoomDescription ?? "").Replace("$CommonItem", item.Name));
             foreach (Room.s_door door in new Room.s_door[] { room.Doors.North, room.Doors.South, room.Doors.East, room.Doors.West })
                 if (!string.IsNullOrEmpty(door.Description))
                     Write(door.Description);
