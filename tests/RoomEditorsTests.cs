@@ -56,19 +56,17 @@ namespace SELSARIA.PC.Suite.Tests
                 TestHelpers.Set(editor, "txtRoomEditor_InvalidDirectionEast", "A wall blocks the way east.");
                 TestHelpers.Click(editor, "btnRoomEditor_SaveRoom_Click");
 
-                // The Tower's south door leads to the Hall, and the auto link gives the Hall its north door back.
+                // The Tower's south door leads to the Hall, and the auto link gives the Hall its north door back. The Tower starts now.
                 NewRoom(editor, "Tower", "The top of the tower.");
+                Get<CheckBox>(editor, "chkRoomEditor_StartingRoom").Checked = true;
                 TestHelpers.Click(editor, "btnRoomEditor_DoorSouth_Click");
                 Get<ListBox>(editor, "lstRoomEditor_LinkAvailableRooms").SelectedItem = "Hall.room";
                 TestHelpers.Click(editor, "btnRoomEditor_LinkDoorToRoom_Click");
                 TestHelpers.Click(editor, "btnRoomEditor_SaveRoom_Click");
             }
             editor.Close();
-            ProjectInformation saved = new ProjectInformation();
-            saved.Load(engine.Path_CurrentProject, "Quest.information");
-            Assert.Equal("Castle->Hall.room", saved.StartingWorld + "->" + saved.StartingRoom);
 
-            // Reopened, the editor lists the world and its rooms by their own names and loads them back.
+            // Reopened, the editor lists the world and its rooms by their own names and loads them back; the Hall starts no more.
             editor = new frmRoomEditor(engine);
             editor.Show();
             using (new Dialogs())
@@ -78,12 +76,16 @@ namespace SELSARIA.PC.Suite.Tests
                 Get<ListBox>(editor, "lstRoomEditor_RoomsInWorld").SelectedItem = "Hall.room";
                 TestHelpers.Click(editor, "btnRoomEditor_LoadRoom_Click");
                 Assert.Equal("A great hall.", Get<Control>(editor, "txtRoomEditor_RoomDescription").Text);
-                Assert.True(Get<CheckBox>(editor, "chkRoomEditor_StartingRoom").Checked);
+                Assert.False(Get<CheckBox>(editor, "chkRoomEditor_StartingRoom").Checked);
                 Assert.Equal("A wall blocks the way east.", Get<TextBox>(editor, "txtRoomEditor_InvalidDirectionEast").Text);
                 TestHelpers.Click(editor, "btnRoomEditor_DoorNorth_Click");
                 Assert.Equal("To the North is the Tower", Get<Control>(editor, "txtRoomEditor_DoorDescription").Text);
+                TestHelpers.Click(editor, "btnRoomEditor_SaveRoom_Click");
             }
             editor.Close();
+            ProjectInformation saved = new ProjectInformation();
+            saved.Load(engine.Path_CurrentProject, "Quest.information");
+            Assert.Equal("Castle->Tower.room", saved.StartingWorld + "->" + saved.StartingRoom);
             Room tower = new Room();
             tower.Load(engine.Path_CurrentProject, "Castle\\Tower.room");
             Assert.Equal("Castle\\Hall.room", tower.Doors.South.World + "\\" + tower.Doors.South.Filename);

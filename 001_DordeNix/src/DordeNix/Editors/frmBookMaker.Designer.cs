@@ -246,8 +246,6 @@ namespace DordeNix.Editors
             this.txtBookMaker_Story.Name = "txtBookMaker_Story";
             this.txtBookMaker_Story.Size = new System.Drawing.Size(232, 110);
             this.txtBookMaker_Story.TabIndex = 15;
-            this.txtBookMaker_Story.Multiline = true;
-            this.txtBookMaker_Story.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             // 
             // frmBookMaker
             // 

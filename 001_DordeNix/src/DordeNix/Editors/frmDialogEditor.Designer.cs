@@ -202,8 +202,6 @@ namespace DordeNix.Editors
             this.txtDialogEditor_DialogContent.Name = "txtDialogEditor_DialogContent";
             this.txtDialogEditor_DialogContent.Size = new System.Drawing.Size(252, 80);
             this.txtDialogEditor_DialogContent.TabIndex = 12;
-            this.txtDialogEditor_DialogContent.Multiline = true;
-            this.txtDialogEditor_DialogContent.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             // 
             // lblDialogEditor_Keywords
             // 

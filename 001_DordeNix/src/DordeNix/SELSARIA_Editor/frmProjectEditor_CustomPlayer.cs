@@ -171,7 +171,8 @@ namespace DordeNix.Editors
                 if (comCustomPlayer_AvailablePlayers.Items.Count >= 2)
                     comCustomPlayer_AvailablePlayers.SelectedIndex = 1;
 
-                comCustomPlayer_PlayerClass.SelectedIndex = 0;
+                if (comCustomPlayer_PlayerClass.Items.Count != 0)
+                    comCustomPlayer_PlayerClass.SelectedIndex = 0;
                 Skills.Clear();
                 SkillCategories.Clear();
             }

@@ -792,7 +792,8 @@ namespace DordeNix.Editors
             txtRoomEditor_RoomDescription.Text = loadedRoom.Description;
 
             // Check State Checks.
-            chkRoomEditor_StartingRoom.Checked = loadedRoom.IsStartingRoom;
+            chkRoomEditor_StartingRoom.Checked = this.gameEngine.CurrentProject.StartingWorld == this.comRoomEditor_ExistingWorlds.SelectedItem.ToString()
+                && this.gameEngine.CurrentProject.StartingRoom == loadedRoom.Filename;
             chkRoomEditor_SafeZone.Checked = loadedRoom.IsSafeRoom;
 
             // Get the Direction Links.
