@@ -111,6 +111,9 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.False(Control<CheckBox>(editor, "chkProjectEditor_UseCustomPlayer").Checked);
                 Assert.False(Control<CheckBox>(editor, "chkProjectEditor_UsePartyMembers").Checked);
                 Assert.Equal("Starting Room: No starting room found!", Control<Label>(editor, "lblProjectEditor_StartingRoom").Text);
+                dialogs.On<frmRoomEditor>(r => r.Close());
+                TestHelpers.Click(editor, "mnuProjectEditor_RoomEditor_Click");
+                Assert.Equal("Starting Room: None", Control<Label>(editor, "lblProjectEditor_StartingRoom").Text);
                 TestHelpers.Click(editor, "mnuProjectEditor_SaveProject_Click");
                 Assert.Contains("IsCustomPlayer=False", File.ReadAllText(ProjectsPath + other + "\\" + other + ".information"));
                 Directory.Delete(ProjectsPath + other, true);

@@ -471,12 +471,12 @@ namespace DordeNix.Editors
 
             #region update the ProjectEditor
             // If the Starting Room is not set then the text will be set to None.
-            if (gameEngine.CurrentProject.StartingRoom == null && gameEngine.CurrentProject.StartingWorld == null)
+            if (string.IsNullOrEmpty(gameEngine.CurrentProject.StartingRoom) && string.IsNullOrEmpty(gameEngine.CurrentProject.StartingWorld))
             {
                 this.lblProjectEditor_StartingRoom.Text = "Starting Room: None";
             }
             //If they are set to something properly put it in the editor.
-            if (gameEngine.CurrentProject.StartingRoom != null && gameEngine.CurrentProject.StartingWorld != null)
+            if (!string.IsNullOrEmpty(gameEngine.CurrentProject.StartingRoom) && !string.IsNullOrEmpty(gameEngine.CurrentProject.StartingWorld))
             {
                 lblProjectEditor_StartingRoom.Text = "Starting Room: " +
                     gameEngine.CurrentProject.StartingWorld + "->" + gameEngine.CurrentProject.StartingRoom;
