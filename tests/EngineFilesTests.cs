@@ -49,13 +49,13 @@ namespace SELSARIA.PC.Suite.Tests
         public void KeywordsSavedAreLoadedBack()
         {
             string path = TestHelpers.NewFolder();
-            Keywords saved = new Keywords { Keyword = "#", PlayerName = "hero", RoomName = "place", WorldName = "land" };
+            Keywords saved = new Keywords { Keyword = "#", PlayerName = "hero", RoomName = "place", WorldName = "land", SkillName = "spell" };
             saved.Save(path, "Quest.keywords");
 
             Keywords loaded = new Keywords();
             Assert.True(loaded.Load(path, "Quest.keywords"));
-            Assert.Equal(new[] { "#hero", "#place", "#land", "#project" },
-                new[] { loaded.PlayerName, loaded.RoomName, loaded.WorldName, loaded.ProjectName });
+            Assert.Equal(new[] { "#hero", "#place", "#land", "#spell", "#project" },
+                new[] { loaded.PlayerName, loaded.RoomName, loaded.WorldName, loaded.SkillName, loaded.ProjectName });
         }
     }
 }

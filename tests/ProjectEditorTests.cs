@@ -175,8 +175,9 @@ namespace SELSARIA.PC.Suite.Tests
             string name = NewName();
             Core engine = Engine();
             string answer = null;
-            using (new Dialogs()
-                .On<frmInputPromt>(p => { TestHelpers.Set(p, "txtInputPromt_TextField", "No way through."); TestHelpers.Click(p, "btnInputPromt_OK_Click"); })
+            int prompts = 0;
+            using (Dialogs dialogs = new Dialogs()
+                .On<frmInputPromt>(p => { if (prompts++ == 0) { p.Close(); return; } TestHelpers.Set(p, "txtInputPromt_TextField", "No way through."); TestHelpers.Click(p, "btnInputPromt_OK_Click"); })
                 .On<frmCustomCommands>(c => { TestHelpers.Set(c, "txtCustomCommands_Walk", "Go"); TestHelpers.Click(c, "btnCustomCommands_OK_Click"); })
                 .On<frmConsole>(c => { answer = TestHelpers.Type(c, "go west"); c.Close(); }))
             {
@@ -188,6 +189,8 @@ namespace SELSARIA.PC.Suite.Tests
                 engine.CurrentProject.StartingWorld = "Castle";
                 engine.CurrentProject.StartingRoom = "Hall.room";
 
+                TestHelpers.Click(editor, "btnProjectEditor_InvalidDirection_Click");
+                Assert.DoesNotContain(dialogs.Messages, m => m.StartsWith("Custom Invalid Direction"));
                 TestHelpers.Click(editor, "btnProjectEditor_InvalidDirection_Click");
                 TestHelpers.Click(editor, "btnProjectEditor_ChangeCommands_Click");
                 TestHelpers.Click(editor, "mnuProjectEditor_TestProject_Click");

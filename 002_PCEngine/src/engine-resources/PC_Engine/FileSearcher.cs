@@ -144,7 +144,7 @@ namespace SELSARIA.PC.Engine
         private void FindDirectory(DirectoryInfo dir)
         {
 
-            DirectoryInfo[] directoryList = dir.GetDirectories(@"*");
+            DirectoryInfo[] directoryList = dir.GetDirectories(pFilefilter);
 
             foreach (DirectoryInfo subDir in directoryList)
                 pDirectoryMatches.Add(subDir);

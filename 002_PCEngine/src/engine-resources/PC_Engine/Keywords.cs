@@ -121,6 +121,7 @@ namespace SELSARIA.PC.Engine
             provider.AddEntry("ProjectVersion=" + pProjectVersion);
             provider.AddEntry("CurrentRoom=" + pRoomName);
             provider.AddEntry("CurrentWorld=" + pWorldName);
+            provider.AddEntry("SkillName=" + pSkillName);
             
             provider.saveFile(projectPath + fileName);
 
@@ -158,6 +159,8 @@ namespace SELSARIA.PC.Engine
                     pRoomName = line.Substring("CurrentRoom=".Length);
                 else if (line.StartsWith("CurrentWorld="))
                     pWorldName = line.Substring("CurrentWorld=".Length);
+                else if (line.StartsWith("SkillName="))
+                    pSkillName = line.Substring("SkillName=".Length);
 
             }
 

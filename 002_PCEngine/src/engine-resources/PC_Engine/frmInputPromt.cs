@@ -15,7 +15,7 @@ namespace SELSARIA.PC.Engine
         //--------------------------------------------------------------------------------------------
         //----------------Custom Code---------------------------------------------------------------
         //--------------------------------------------------------------------------------------------
-        public bool bOK = true;
+        public bool bOK = false;
         public string description = null;
         public string defaultText = null;
         public string windowTitle = "SELSARIA Engine";
