@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
 using SELSARIA.PC.Engine;
+using SELSARIA.PC.Objects;
 using Xunit;
 
 namespace SELSARIA.PC.Suite.Tests
@@ -56,6 +59,27 @@ namespace SELSARIA.PC.Suite.Tests
             Assert.True(loaded.Load(path, "Quest.keywords"));
             Assert.Equal(new[] { "#hero", "#place", "#land", "#spell", "#project" },
                 new[] { loaded.PlayerName, loaded.RoomName, loaded.WorldName, loaded.SkillName, loaded.ProjectName });
+        }
+
+        [Fact]
+        public void PlayerSavedIsLoadedBackWithGoldWeaponAndSkills()
+        {
+            string path = TestHelpers.NewFolder();
+            Directory.CreateDirectory(path + "Weapons\\Blades");
+            Directory.CreateDirectory(path + "Skills\\Magic");
+            Directory.CreateDirectory(path + "Saved");
+            Weapon sword = new Weapon { Name = "Sword", Filename = "Sword.weapon", Category = "Blades", ItemType = "Weapons" };
+            sword.Save(path);
+            Skill fire = new Skill { Name = "Fire", Filename = "Fire.tle", Category = "Magic", ItemType = "Skills" };
+            fire.Save(path);
+            Player saved = new Player { Name = "Hero", Filename = "Hero.save", ItemType = "Saved", Gold = 40000, Weapon = sword, Skills = new List<Skill> { fire } };
+            saved.Save(path);
+
+            Player loaded = new Player { Skills = new List<Skill>() };
+            Assert.True(loaded.Load(path, "Hero.save"));
+            Assert.Equal(40000, loaded.Gold);
+            Assert.Equal("Sword", loaded.Weapon.Name);
+            Assert.Equal("Fire", Assert.Single(loaded.Skills).Name);
         }
     }
 }

@@ -576,11 +576,12 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (s.StartsWith("Gold="))
                 {
-                    this.pGold = Convert.ToInt16(s.Substring("Gold=".Length));
+                    this.pGold = Convert.ToInt32(s.Substring("Gold=".Length));
                 }
                 else if (s.StartsWith("WeaponFilename="))
                 {
-                    this.pWeapon.Load(projectPath + "Weapons\\" + tmpFS.getEntries[tmpFS.getEntries.IndexOf(s) + 1], s.Substring("WeaponFilename=".Length));
+                    this.pWeapon = new Weapon();
+                    this.pWeapon.Load(projectPath, tmpFS.getEntries[tmpFS.getEntries.IndexOf(s) + 1].Substring("WeaponCategory=".Length) + "\\" + s.Substring("WeaponFilename=".Length));
                 }
                 else if (s.StartsWith("ShieldFilename="))
                 {
@@ -771,6 +772,12 @@ namespace SELSARIA.PC.Objects
                     {
                         this.pEyeColor = E_EYECOLORS.YELLOW;
                     }
+                }
+                else if (s.StartsWith("SkillFilename="))
+                {
+                    tmpSkill = new Skill();
+                    tmpSkill.Load(projectPath, tmpFS.getEntries[tmpFS.getEntries.IndexOf(s) + 1].Substring("SkillCategory=".Length) + "\\" + s.Substring("SkillFilename=".Length));
+                    this.pSkills.Add(tmpSkill);
                 }
                 else if (s.StartsWith("Title="))
                 {

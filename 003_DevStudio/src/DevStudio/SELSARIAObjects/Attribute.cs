@@ -133,11 +133,11 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (line.StartsWith("RangeA="))
                 {
-                    _RangeA = Convert.ToInt16(line.Substring("RangeA=".Length));
+                    _RangeA = Convert.ToInt32(line.Substring("RangeA=".Length));
                 }
                 else if (line.StartsWith("RangeB="))
                 {
-                    _RangeB = Convert.ToInt16(line.Substring("RangeB=".Length));
+                    _RangeB = Convert.ToInt32(line.Substring("RangeB=".Length));
                 }
                 else if (line.StartsWith("WeaponAttribute="))
                 {

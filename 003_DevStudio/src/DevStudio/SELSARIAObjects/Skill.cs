@@ -229,7 +229,7 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (line.StartsWith("MPCost="))
                 {
-                    pMPCost = Convert.ToInt16(line.Substring("MPCost=".Length));
+                    pMPCost = Convert.ToInt32(line.Substring("MPCost=".Length));
                 }
                 else if (line.StartsWith("Cost="))
                 {
@@ -249,11 +249,11 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (line.StartsWith("DamageRate="))
                 {
-                    pDamageRate = Convert.ToInt16(line.Substring("DamageRate=".Length));
+                    pDamageRate = Convert.ToInt32(line.Substring("DamageRate=".Length));
                 }
                 else if (line.StartsWith("SuccessRate="))
                 {
-                    pSuccessRate = Convert.ToInt16(line.Substring("SuccessRate=".Length));
+                    pSuccessRate = Convert.ToInt32(line.Substring("SuccessRate=".Length));
                 }
 
                 else if (line.StartsWith("InflictCondition="))
