@@ -48,6 +48,17 @@ namespace SELSARIA.PC.Suite.Tests
             return shown;
         }
 
+        /// <summary>Deletes a file that an item names, then a new editor loads the item from its list.</summary>
+        static T Reloaded<T>(Core engine, string deleted, string list, string item, string load) where T : Form
+        {
+            File.Delete(engine.Path_CurrentProject + deleted);
+            T editor = (T)System.Activator.CreateInstance(typeof(T), engine);
+            editor.Show();
+            Get<ListBox>(editor, list).SelectedItem = item;
+            TestHelpers.Click(editor, load);
+            return editor;
+        }
+
         [Fact]
         public void WeaponEditorRoundTrip()
         {
@@ -58,7 +69,13 @@ namespace SELSARIA.PC.Suite.Tests
             {
                 TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
                 Assert.Equal("Please enter a valid weapon name first!", dialogs.Messages.Single());
+                TestHelpers.Click(editor, "btnWeaponEditor_LoadEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_DeleteEquipment_Click");
+                Fill(editor, "txtWeaponEditor_Name", "Blade", "txtWeaponEditor_Description", "A sharp blade.", "txtWeaponEditor_Cost", "");
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                Assert.Equal(new[] { "Please select a weapon to load first.", "Please select a weapon to delete first!", "Please enter a valid number!" }, dialogs.Messages.Skip(1));
                 Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Weapons\\Swords"));
+                Fill(editor, "txtWeaponEditor_Cost", "0");
 
                 string[] fields = { "txtWeaponEditor_Name", "Blade", "txtWeaponEditor_Description", "A sharp blade.", "txtWeaponEditor_Intelligence", "4", "txtWeaponEditor_ManaUsed", "6" };
                 Fill(editor, fields);
@@ -70,6 +87,8 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.False(Get<CheckBox>(editor, "chkWeaponEditor_RemoveCondition").Checked);
                 Get<CheckBox>(editor, "chkWeaponEditor_InvokeSkill").Checked = true;
                 Get<ComboBox>(editor, "comWeaponEditor_SkillCategory").SelectedItem = "Magic";
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                Assert.Equal("ERROR: You have selected to invoke a skill, but a skill has not been assigned!", dialogs.Messages.Last());
                 Get<ComboBox>(editor, "comWeaponEditor_SkillList").SelectedItem = "Fireball.skill";
                 TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
 
@@ -81,6 +100,12 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.True(Get<CheckedListBox>(editor, "lstWeaponEditor_Attributes").GetItemChecked(0));
                 Assert.True(Get<CheckedListBox>(editor, "lstWeaponEditor_Conditions").GetItemChecked(0));
                 Assert.True(Get<CheckBox>(editor, "chkWeaponEditor_InflictCondition").Checked);
+
+                // The category goes with its weapons; with none left, there is nothing to delete.
+                TestHelpers.Click(editor, "btnWeaponEditor_DeleteCategory_Click");
+                Assert.False(Directory.Exists(engine.Path_CurrentProject + "Weapons\\Swords"));
+                TestHelpers.Click(editor, "btnWeaponEditor_DeleteCategory_Click");
+                Assert.Equal("Please select a category first!", dialogs.Messages.Last());
             }
             editor.Close();
         }
@@ -99,6 +124,11 @@ namespace SELSARIA.PC.Suite.Tests
 
                 string[] fields = { "txtEquipmentEditor_Name", "Helm", "txtEquipmentEditor_Description", "An iron helm.", "txtEquipmentEditor_Defense", "5", "txtEquipmentEditor_Intelligence", "2" };
                 Fill(editor, fields);
+                Fill(editor, "txtEquipmentEditor_Cost", "cheap");
+                TestHelpers.Click(editor, "btnEquipmentEditor_SaveEquipment_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
+                Fill(editor, "txtEquipmentEditor_Cost", "0", "txtEquipmentEditor_Charisma", "");
+                Get<CheckedListBox>(editor, "lstEquipmentEditor_Attributes").SetItemChecked(0, true);
                 Get<ComboBox>(editor, "comEquipmentEditor_DefenseModifier").SelectedIndex = 1;
                 Get<CheckBox>(editor, "chkEquipmentEditor_Inflict").Checked = true;
                 using (new Dialogs().On<frmInputPromt>(p => { TestHelpers.Set(p, "txtInputPromt_TextField", "A helm gleams here."); TestHelpers.Click(p, "btnInputPromt_OK_Click"); }))
@@ -110,9 +140,14 @@ namespace SELSARIA.PC.Suite.Tests
                 Get<ListBox>(editor, "lstEquipmentEditor_EquipmentList").SelectedItem = "Helm.equipment";
                 TestHelpers.Click(editor, "btnEquipmentEditor_LoadEquipment_Click");
                 Shows(editor, fields);
-                Shows(editor, "comEquipmentEditor_DefenseModifier", "Remove");
+                Shows(editor, "comEquipmentEditor_DefenseModifier", "Remove", "txtEquipmentEditor_Charisma", "0");
                 Assert.Equal("A helm gleams here.", PickupShown(editor));
             }
+            editor.Close();
+
+            // An attribute deleted since is left out when the equipment is loaded again.
+            editor = Reloaded<frmEquipmentEditor>(engine, "Attributes\\Fire.attribute", "lstEquipmentEditor_EquipmentList", "Helm.equipment", "btnEquipmentEditor_LoadEquipment_Click");
+            Shows(editor, "txtEquipmentEditor_Name", "Helm");
             editor.Close();
         }
 
@@ -127,7 +162,12 @@ namespace SELSARIA.PC.Suite.Tests
                 Fill(editor, "txtMedicineEditor_Description", "A red potion.");
                 TestHelpers.Click(editor, "btnMedicineEditor_SaveMedicine_Click");
                 Assert.Equal("Please enter a valid Medicine Name!", dialogs.Messages.Single());
+                Fill(editor, "txtMedicineEditor_Name", "Potion", "txtMedicineEditor_Cost", "5 gold");
+                TestHelpers.Click(editor, "btnMedicineEditor_SaveMedicine_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
                 Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Medicine\\Potions"));
+                Fill(editor, "txtMedicineEditor_Cost", "0", "txtMedicineEditor_Charisma", "");
+                Get<CheckedListBox>(editor, "lstMedicineEditor_Conditions").SetItemChecked(0, true);
 
                 string[] fields = { "txtMedicineEditor_Name", "Potion", "txtMedicineEditor_Description", "A red potion.", "txtMedicineEditor_Defense", "3", "txtMedicineEditor_Intelligence", "2" };
                 Fill(editor, fields);
@@ -137,8 +177,15 @@ namespace SELSARIA.PC.Suite.Tests
                 Get<ListBox>(editor, "lstMedicineEditor_MedicineList").SelectedItem = "Potion.medicine";
                 TestHelpers.Click(editor, "btnMedicineEditor_LoadMedicine_Click");
                 Shows(editor, fields);
-                Shows(editor, "comMedicineEditor_DefenseModifier", "SET");
+                Shows(editor, "comMedicineEditor_DefenseModifier", "SET", "txtMedicineEditor_Charisma", "0");
             }
+            editor.Close();
+
+            // A condition deleted since is left out when the medicine is loaded again; the category goes with its medicine.
+            editor = Reloaded<frmMedicineEditor>(engine, "Conditions\\Burn.condition", "lstMedicineEditor_MedicineList", "Potion.medicine", "btnMedicineEditor_LoadMedicine_Click");
+            Shows(editor, "txtMedicineEditor_Name", "Potion");
+            TestHelpers.Click(editor, "btnMedicineEditor_DeleteCat_Click");
+            Assert.False(Directory.Exists(engine.Path_CurrentProject + "Medicine\\Potions"));
             editor.Close();
         }
 
@@ -160,6 +207,11 @@ namespace SELSARIA.PC.Suite.Tests
                 TestHelpers.Click(editor, "btnClassEditor_ClassDesc_Click");
                 Get<ListBox>(editor, "lstClassCreator_AvailableSkills").SelectedItem = "Magic";
                 TestHelpers.Click(editor, "btnClassCreator_AddSkill_Click");
+                Fill(editor, "txtClassEditor_ClassSpeed", "quick");
+                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Classes"));
+                Fill(editor, "txtClassEditor_ClassSpeed", "6");
                 TestHelpers.Click(editor, "btnClassCreator_Save_Click");
 
                 Get<ListBox>(editor, "lstClassCreator_Classes").SelectedItem = "Mage.class";
@@ -181,6 +233,10 @@ namespace SELSARIA.PC.Suite.Tests
             {
                 TestHelpers.Click(editor, "btnCommonItem_Save_Click");
                 Assert.Equal("Please enter a valid name!", dialogs.Messages.Single());
+                Fill(editor, "txtCommonItem_Name", "Rope", "txtCommonItem_Description", "A long rope.", "txtCommonItem_Cost", "a lot");
+                TestHelpers.Click(editor, "btnCommonItem_Save_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
+                Assert.False(File.Exists(engine.Path_CurrentProject + "CommonItems\\Rope.common"));
 
                 string[] fields = { "txtCommonItem_Name", "Rope", "txtCommonItem_Description", "A long rope.", "txtPickup", "A rope lies here.", "txtCommonItem_Cost", "4" };
                 Fill(editor, fields);
@@ -234,13 +290,40 @@ namespace SELSARIA.PC.Suite.Tests
             {
                 TestHelpers.Click(editor, "btnClassCreator_New_Click");
                 TestHelpers.Set(editor, "txtRaceEditor_Name", "Elf");
+                TestHelpers.Set(editor, "txtRaceEditor_Speed", "fast");
+                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                Assert.False(File.Exists(engine.Path_CurrentProject + "Races\\Elf.race"));
+                TestHelpers.Set(editor, "txtRaceEditor_Speed", "3");
                 TestHelpers.Click(editor, "btnClassCreator_Save_Click");
                 Get<ListBox>(editor, "lstRaceEditor_Races").SelectedItem = "Elf.race";
                 TestHelpers.Click(editor, "btnClassCreator_Delete_Click");
-                Assert.Equal("Are you sure you want to delete this race?", dialogs.Messages.Single());
+                Assert.Equal(new[] { "Please enter a valid number!", "Are you sure you want to delete this race?" }, dialogs.Messages);
                 Assert.True(File.Exists(engine.Path_CurrentProject + "Races\\Elf.race"));
             }
             editor.Close();
+        }
+    
+        [Fact]
+        public void AttributeEditorAndCustomPlayerGeneratorRefuseWhatIsNoNumber()
+        {
+            Core engine = Project();
+            Directory.CreateDirectory(engine.Path_CurrentProject + "PlayableCharacters");
+            new CharacterClass { Name = "Mage", Filename = "Mage.class", ItemType = "Classes" }.Save(engine.Path_CurrentProject);
+            frmAttributeEditor attributes = new frmAttributeEditor(engine);
+            attributes.Show();
+            frmProjectEditor_CustomPlayer players = new frmProjectEditor_CustomPlayer(engine);
+            players.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Fill(attributes, "txtAttributeEditor_Name", "Ice", "txtAttributeEditor_A", "high");
+                TestHelpers.Click(attributes, "btnAttributeEditor_Save_Click");
+                Fill(players, "txtCustomPlayer_PlayerName", "Hero", "txtCustomPlayer_Level", "ten");
+                TestHelpers.Click(players, "btnCustomPlayer_PlayerSave_Click");
+                Assert.Equal(new[] { "Please setup the Damage Multipliers correctly!", "Please enter a valid level for this player!" }, dialogs.Messages);
+            }
+            Assert.False(File.Exists(engine.Path_CurrentProject + "Attributes\\Ice.attribute") || File.Exists(engine.Path_CurrentProject + "PlayableCharacters\\Hero.player"));
+            attributes.Close();
+            players.Close();
         }
     }
 }

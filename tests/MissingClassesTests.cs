@@ -16,9 +16,10 @@ namespace SELSARIA.PC.Suite.Tests
         [Fact]
         public void RaceDescriptionTypedInTheDialogIsSavedAndShownAgain()
         {
-            Core engine = TestHelpers.NewProject("Classes");
+            Core engine = TestHelpers.NewProject();
             frmRaceEditor editor = new frmRaceEditor(engine);
             editor.Show();
+            Assert.Equal("SELSARIA Engine : Race Editor (Quest)", editor.Text);
             using (Dialogs dialogs = new Dialogs().On<frmDescriptions>(d =>
             {
                 Assert.Equal("Race Description", d.Text);

@@ -81,6 +81,12 @@ namespace SELSARIA.PC.Suite.Tests
                 TestHelpers.Click(editor, "btnRoomEditor_DoorNorth_Click");
                 Assert.Equal("To the North is the Tower", Get<Control>(editor, "txtRoomEditor_DoorDescription").Text);
                 TestHelpers.Click(editor, "btnRoomEditor_SaveRoom_Click");
+
+                // Renamed, the Hall is asked about: the Tower's door is turned to the new room and the old file is deleted.
+                Get<ListBox>(editor, "lstRoomEditor_RoomsInWorld").SelectedItem = "Hall.room";
+                TestHelpers.Click(editor, "btnRoomEditor_LoadRoom_Click");
+                TestHelpers.Set(editor, "txtRoomEditor_RoomName", "Great Hall");
+                TestHelpers.Click(editor, "btnRoomEditor_SaveRoom_Click");
             }
             editor.Close();
             ProjectInformation saved = new ProjectInformation();
@@ -88,7 +94,20 @@ namespace SELSARIA.PC.Suite.Tests
             Assert.Equal("Castle->Tower.room", saved.StartingWorld + "->" + saved.StartingRoom);
             Room tower = new Room();
             tower.Load(engine.Path_CurrentProject, "Castle\\Tower.room");
-            Assert.Equal("Castle\\Hall.room", tower.Doors.South.World + "\\" + tower.Doors.South.Filename);
+            Assert.Equal("Castle\\Great_Hall.room", tower.Doors.South.World + "\\" + tower.Doors.South.Filename);
+            Assert.False(File.Exists(engine.Path_CurrentProject + "Worlds\\Castle\\Hall.room"));
+
+            // With its world deleted, no world is left to rename.
+            editor = new frmRoomEditor(engine);
+            editor.Show();
+            using (Dialogs dialogs = new Dialogs())
+            {
+                TestHelpers.Click(editor, "btnRoomEditor_DeleteWorld_Click");
+                Assert.Empty(Items(editor, "lstRoomEditor_RoomsInWorld"));
+                TestHelpers.Click(editor, "btnRoomEditor_RenameWorld_Click");
+                Assert.Equal("Please select a world to rename!", dialogs.Messages.Last());
+            }
+            editor.Close();
         }
 
         [Fact]
@@ -113,6 +132,8 @@ namespace SELSARIA.PC.Suite.Tests
                 Get<ListBox>(manager, "lstRooms").SelectedItem = "Hall.room";
                 TestHelpers.Click(manager, "button1_Click");
                 Get<ComboBox>(manager, "comAddedObjectTypes").SelectedItem = "Weapons";
+                TestHelpers.Click(manager, "btnRemoveObject_Click");
+                TestHelpers.Click(manager, "button4_Click");
                 foreach (string[] item in new[] { new[] { "Books", "Diary.book" }, new[] { "CommonItems", "Rope.common" }, new[] { "Equipment", "Helm.equipment" },
                     new[] { "Medicine", "Potion.medicine" }, new[] { "Weapons", "Blade.weapon" } })
                 {

@@ -65,12 +65,12 @@ namespace SELSARIA.PC.Suite.Tests
                 .On<frmInputPromt>(p => { TestHelpers.Set(p, "txtInputPromt_TextField", "Magic"); TestHelpers.Click(p, "btnInputPromt_OK_Click"); })
                 .On<frmEvadeMessageManager>(m =>
                 {
-                    TestHelpers.Set(m, "txtEvadeMessageManager_Message", "The foe dodges!");
+                    TestHelpers.Set(m, "txtEvadeMessageManager_Message", "The foe dodges left/right!");
                     TestHelpers.Click(m, "btnEvadeMessageManager_Save_Click");
                     TestHelpers.Click(m, "btnEvadeMessageManager_New_Click");
                     TestHelpers.Get<ComboBox>(m, "comEvadeMessageManager_Messages").SelectedIndex = 0;
                     TestHelpers.Click(m, "btnEvadeMessageEditor_Load_Click");
-                    Assert.Equal("The foe dodges!", TestHelpers.Get<TextBox>(m, "txtEvadeMessageManager_Message").Text);
+                    Assert.Equal("The foe dodges left/right!", TestHelpers.Get<TextBox>(m, "txtEvadeMessageManager_Message").Text);
                     m.Close();
                 }))
             {
@@ -80,7 +80,7 @@ namespace SELSARIA.PC.Suite.Tests
 
                 TestHelpers.Click(editor, "btnSkillDesigner_NewCategory_Click");
                 TestHelpers.Click(editor, "btnSkillDesigner_EvadeMessages_Click");
-                TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_EvadeMessage").SelectedItem = "The foe dodges!";
+                TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_EvadeMessage").SelectedItem = "The foe dodges left/right!";
                 TestHelpers.Set(editor, "txtSkillDesigner_Description", "A ball of fire.");
                 TestHelpers.Set(editor, "txtSkillDesigner_MPCost", "7");
                 TestHelpers.Set(editor, "txtSkillDesigner_Intelligence", "4");
@@ -99,7 +99,7 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.Equal("7", TestHelpers.Get<TextBox>(editor, "txtSkillDesigner_MPCost").Text);
                 Assert.Equal("4", TestHelpers.Get<TextBox>(editor, "txtSkillDesigner_Intelligence").Text);
                 Assert.Equal(2, TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_IntelligenceModifier").SelectedIndex);
-                Assert.Equal("The foe dodges!", TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_EvadeMessage").Text);
+                Assert.Equal("The foe dodges left/right!", TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_EvadeMessage").Text);
                 Assert.True(TestHelpers.Get<CheckBox>(editor, "chkSkillDesigner_InflictCondition").Checked);
                 Assert.True(TestHelpers.Get<CheckedListBox>(editor, "clbSkillDesigner_Attributes").GetItemChecked(0));
                 Assert.True(TestHelpers.Get<CheckedListBox>(editor, "clbSkillDesigner_Conditions").GetItemChecked(0));

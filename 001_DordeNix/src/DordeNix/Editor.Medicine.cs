@@ -1169,7 +1169,7 @@ namespace DordeNix.Editors
                 MessageBox.Show("Please select a category first!", "SELSARIA Engine");
                 return;
             }
-            Directory.Delete(this.gameEngine.Path_CurrentProject + "Medicine\\" + comMedicineEditor_MedicineCat.SelectedItem.ToString());
+            Directory.Delete(this.gameEngine.Path_CurrentProject + "Medicine\\" + comMedicineEditor_MedicineCat.SelectedItem.ToString(), true);
             comMedicineEditor_MedicineCat.Items.Remove(comMedicineEditor_MedicineCat.SelectedItem.ToString());
 
             if (comMedicineEditor_MedicineCat.Items.Count != 0)
@@ -1221,6 +1221,21 @@ namespace DordeNix.Editors
             {
                 MessageBox.Show("Please create a category to save this Medicine Item into!", "SELSARIA Engine");
                 return;
+            }
+            short number;
+            foreach (TextBox box in new TextBox[] { txtMedicineEditor_Cost, txtMedicineEditor_Value, txtMedicineEditor_Charisma, txtMedicineEditor_Defense,
+                txtMedicineEditor_Dexterity, txtMedicineEditor_Health, txtMedicineEditor_Intelligence, txtMedicineEditor_Mana, txtMedicineEditor_Speed,
+                txtMedicineEditor_Stamina, txtMedicineEditor_Strength, txtMedicineEditor_Wisdom })
+            {
+                if (String.IsNullOrEmpty(box.Text))
+                {
+                    box.Text = "0";
+                }
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
             }
             #endregion
 
@@ -1498,7 +1513,8 @@ namespace DordeNix.Editors
             chkMedicineEditor_RemoveCondition.Checked = medicine.RemoveConditions;
             foreach (String Condition in medicine.Conditions)
             {
-                lstMedicineEditor_Conditions.SetItemChecked(lstMedicineEditor_Conditions.Items.IndexOf(Condition), true);
+                if (lstMedicineEditor_Conditions.Items.Contains(Condition))
+                    lstMedicineEditor_Conditions.SetItemChecked(lstMedicineEditor_Conditions.Items.IndexOf(Condition), true);
 
             }
         }

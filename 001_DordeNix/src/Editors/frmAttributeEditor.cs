@@ -50,7 +50,9 @@ namespace DordeNix.Editors
         {
             //check for user input
             if (string.IsNullOrEmpty(txtAttributeEditor_Name.Text)) { MessageBox.Show("Please enter a valid Attribute Name!", "SELSARIA Engine"); return; }
-            if (string.IsNullOrEmpty(txtAttributeEditor_A.Text) || string.IsNullOrEmpty(txtAttributeEditor_B.Text)) { MessageBox.Show("Please setup the Damage Multipliers correctly!", "SELSARIA Engine"); return; }
+            short number;
+            if (string.IsNullOrEmpty(txtAttributeEditor_A.Text) || string.IsNullOrEmpty(txtAttributeEditor_B.Text)
+                || !short.TryParse(txtAttributeEditor_A.Text, out number) || !short.TryParse(txtAttributeEditor_B.Text, out number)) { MessageBox.Show("Please setup the Damage Multipliers correctly!", "SELSARIA Engine"); return; }
             if (grpAttributeEditor_Name.Text == "Attribute Name (ERROR:)") { MessageBox.Show("The selected filename can not be used, please choose another name.", "DordeNix"); return; }
 
 

@@ -345,9 +345,14 @@ namespace DordeNix.Editors
                 {
                     this.txtCommonItem_Value.Text = "0";
                 }
+                short number;
                 if (string.IsNullOrWhiteSpace(this.txtCommonItem_Description.Text))
                 {
                     MessageBox.Show("Please enter a valid description!", "SELSARIA Engine");
+                }
+                else if (!short.TryParse(this.txtCommonItem_Cost.Text, out number) || !short.TryParse(this.txtCommonItem_Value.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
                 }
                 else
                 {

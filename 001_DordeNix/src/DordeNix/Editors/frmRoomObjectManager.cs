@@ -119,6 +119,9 @@ namespace DordeNix.Editors
 
         private void button4_Click(object sender, EventArgs e)
         {
+            if (lstObjects.SelectedItem == null)
+                return;
+
             if (comObjectTypes.SelectedItem.ToString() == "Books")
             {
                 Book book = new Book();
@@ -205,6 +208,9 @@ namespace DordeNix.Editors
 
         private void btnRemoveObject_Click(object sender, EventArgs e)
         {
+            if (lstAddedObjects.SelectedIndex == -1)
+                return;
+
             if (comAddedObjectTypes.SelectedItem.ToString() == "Books")
             {
                 room.Books.RemoveAt(lstAddedObjects.SelectedIndex);

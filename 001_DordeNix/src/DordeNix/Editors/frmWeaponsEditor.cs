@@ -96,6 +96,11 @@ namespace DordeNix.Editors
         {
             DialogResult result;
 
+            if (comWeaponEditor_Categories.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a category first!", "SELSARIA Engine");
+                return;
+            }
             result = MessageBox.Show("Are you sure you want to delete this category and all the items within it?", "SELSARIA Engine", MessageBoxButtons.YesNo);
             if (result == DialogResult.No) { return; }
             System.IO.Directory.Delete(gameEngine.Path_CurrentProject + "Weapons\\" + comWeaponEditor_Categories.SelectedItem.ToString(), true);
@@ -150,13 +155,13 @@ namespace DordeNix.Editors
             chkWeaponEditor_RemoveCondition.Checked = false;
 
             //un-check all check lists...
-            foreach (string str in lstWeaponEditor_Conditions.Items)
+            for (int i = 0; i != lstWeaponEditor_Conditions.Items.Count; i++)
             {
-                lstWeaponEditor_Conditions.SetItemChecked(lstWeaponEditor_Conditions.Items.IndexOf(str), false);
+                lstWeaponEditor_Conditions.SetItemChecked(i, false);
             }
-            foreach (string str in lstWeaponEditor_Attributes.Items)
+            for (int i = 0; i != lstWeaponEditor_Attributes.Items.Count; i++)
             {
-                lstWeaponEditor_Attributes.SetItemChecked(lstWeaponEditor_Attributes.Items.IndexOf(str), false);
+                lstWeaponEditor_Attributes.SetItemChecked(i, false);
             }
         }
 
@@ -177,6 +182,22 @@ namespace DordeNix.Editors
             {
                 MessageBox.Show("Please create a category to save this weapon to.","SELSARIA Engine");
                 return;
+            }
+            if (comWeaponEditor_SkillCategory.Enabled == true && (comWeaponEditor_SkillCategory.SelectedItem == null || comWeaponEditor_SkillList.SelectedItem == null))
+            {
+                MessageBox.Show("ERROR: You have selected to invoke a skill, but a skill has not been assigned!", "SELSARIA Engine");
+                return;
+            }
+            short number;
+            foreach (TextBox box in new TextBox[] { txtWeaponEditor_Charisma, txtWeaponEditor_Cost, txtWeaponEditor_CriticalBonus, txtWeaponEditor_Defense,
+                txtWeaponEditor_Dexterity, txtWeaponEditor_Effectiveness, txtWeaponEditor_Health, txtWeaponEditor_Hit, txtWeaponEditor_Intelligence, txtWeaponEditor_Mana,
+                txtWeaponEditor_ManaUsed, txtWeaponEditor_RequiredLevel, txtWeaponEditor_Value, txtWeaponEditor_Speed, txtWeaponEditor_Stamina, txtWeaponEditor_Strength, txtWeaponEditor_Wisdom })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
             }
 
             Weapon weap = new Weapon();
@@ -244,6 +265,11 @@ namespace DordeNix.Editors
 
         private void btnWeaponEditor_LoadEquipment_Click(object sender, EventArgs e)
         {
+            if (lstWeaponEditor_Weapons.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a weapon to load first.", "SELSARIA Engine");
+                return;
+            }
             Weapon weap = new Weapon();
             weap.Load(gameEngine.Path_CurrentProject, comWeaponEditor_Categories.SelectedItem.ToString() + "\\" + lstWeaponEditor_Weapons.SelectedItem.ToString());
             txtWeaponEditor_Charisma.Text = weap.Charisma.ToString();
@@ -310,6 +336,11 @@ namespace DordeNix.Editors
         {
             //confirm deletion
             DialogResult result;
+            if (lstWeaponEditor_Weapons.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a weapon to delete first!", "SELSARIA Engine");
+                return;
+            }
             result = MessageBox.Show("Are you sure you want to delete the selected item?", "DordeNix", MessageBoxButtons.YesNo);
             if (result == DialogResult.No) { return; }
             System.IO.File.Delete(gameEngine.Path_CurrentProject + "Weapons\\" + comWeaponEditor_Categories.SelectedItem.ToString() + "\\" + lstWeaponEditor_Weapons.SelectedItem.ToString());
@@ -347,6 +378,7 @@ namespace DordeNix.Editors
         private void comWeaponEditor_Categories_SelectedIndexChanged(object sender, EventArgs e)
         {
             string[] weapons;
+            if (comWeaponEditor_Categories.SelectedItem == null) { lstWeaponEditor_Weapons.Items.Clear(); return; }
             weapons = System.IO.Directory.GetFiles(gameEngine.Path_CurrentProject + "Weapons\\" + comWeaponEditor_Categories.SelectedItem.ToString());
             lstWeaponEditor_Weapons.Items.Clear();
             foreach (string item in weapons) { lstWeaponEditor_Weapons.Items.Add(System.IO.Path.GetFileName(item)); }

@@ -248,6 +248,12 @@ namespace DordeNix.Editors
             {
                 txtCustomPlayer_Level.Text = "1";
             }
+            short level;
+            if (!short.TryParse(txtCustomPlayer_Level.Text, out level))
+            {
+                MessageBox.Show("Please enter a valid level for this player!", "SELSARIA Engine");
+                return;
+            }
 
             // Save settings
             CustomPlayer customPlayer = new CustomPlayer();

@@ -188,8 +188,12 @@ namespace DordeNix.Editors
             // Add message to file system.
             if (!string.IsNullOrWhiteSpace(txtEvadeMessageManager_Message.Text))
             {
+                // The file keeps the message's words; what no file name may hold, such as a path separator, becomes '_'.
+                string fileName = txtEvadeMessageManager_Message.Text.Replace(" ", "_");
+                foreach (char c in new string(Path.GetInvalidFileNameChars()) + @"\/")
+                    fileName = fileName.Replace(c, '_');
                 gameEngine.fileSystem.AddEntry(txtEvadeMessageManager_Message.Text);
-                gameEngine.fileSystem.saveFile(gameEngine.Path_CurrentProject + "EvadeMessages\\" + txtEvadeMessageManager_Message.Text.Replace(" ", "_") + ".evade");
+                gameEngine.fileSystem.saveFile(gameEngine.Path_CurrentProject + "EvadeMessages\\" + fileName + ".evade");
                 comEvadeMessageManager_Messages.Items.Add(txtEvadeMessageManager_Message.Text);
 
                 // Show messagebox saying the message has been saved.

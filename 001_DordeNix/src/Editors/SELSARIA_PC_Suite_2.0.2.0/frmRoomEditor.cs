@@ -79,6 +79,8 @@ namespace DordeNix.Editors
         {
             // Update the avaiable rooms.
             this.lstRoomEditor_LinkAvailableRooms.Items.Clear();
+            if (this.comRoomEditor_LinkAvailableWorlds.SelectedItem == null)
+                return;
             string[] Rooms;
             Rooms = System.IO.Directory.GetFiles(this.gameEngine.Path_CurrentProject + "Worlds\\" + this.comRoomEditor_LinkAvailableWorlds.SelectedItem.ToString() + "\\");
 
@@ -93,6 +95,8 @@ namespace DordeNix.Editors
         {
             // Update the available rooms.
             this.lstRoomEditor_RoomsInWorld.Items.Clear();
+            if (this.comRoomEditor_ExistingWorlds.SelectedItem == null)
+                return;
             string[] Rooms;
             Rooms = System.IO.Directory.GetFiles(this.gameEngine.Path_CurrentProject + "Worlds\\" + this.comRoomEditor_ExistingWorlds.SelectedItem.ToString() + "\\");
 
@@ -465,6 +469,12 @@ namespace DordeNix.Editors
         // Rename a World and all it's rooms.
         private void btnRoomEditor_RenameWorld_Click(object sender, EventArgs e)
         {
+            if (comRoomEditor_ExistingWorlds.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a world to rename!", "SELSARIA Engine");
+                return;
+            }
+
             frmInputPromt newworld = new frmInputPromt();
             newworld.defaultText = this.comRoomEditor_ExistingWorlds.SelectedItem.ToString();
             newworld.windowTitle = "Rename World (" + this.comRoomEditor_ExistingWorlds.SelectedItem.ToString() + ")";
@@ -583,7 +593,7 @@ namespace DordeNix.Editors
         private void btnRoomEditor_SaveRoom_Click(object sender, EventArgs e)
         {
             // Using this Variable to determine id the Ask is Relevant when Renaming Rooms.
-            bool RoomIsLoaded = false;
+            bool RoomIsLoaded = this.currentRoom.Filename != null && this.currentRoom.Filename != this.txtRoomEditor_RoomFilename.Text;
 
             // No description present for the room.
             if (txtRoomEditor_RoomDescription.Text == "")
@@ -706,34 +716,42 @@ namespace DordeNix.Editors
                         // Update North.
                         if(roomToSave.Doors.North.Filename != null)
                         {
+                            UpdateLink = new Room();
                             UpdateLink.Load(this.gameEngine.Path_CurrentProject,roomToSave.Doors.North.World + "\\" + roomToSave.Doors.North.Filename);
                             UpdateLink.Doors.South.Filename = roomToSave.Filename;
                             UpdateLink.Doors.South.Name = roomToSave.Name;
                             UpdateLink.Doors.South.World = roomToSave.World;
+                            UpdateLink.Save(this.gameEngine.Path_CurrentProject);
                         }
                         // Update South.
                         if(roomToSave.Doors.South.Filename != null)
                         {
+                            UpdateLink = new Room();
                             UpdateLink.Load(this.gameEngine.Path_CurrentProject,roomToSave.Doors.South.World + "\\" + roomToSave.Doors.South.Filename );
                             UpdateLink.Doors.North.Filename = roomToSave.Filename;
                             UpdateLink.Doors.North.Name = roomToSave.Name;
                             UpdateLink.Doors.North.World = roomToSave.World;
+                            UpdateLink.Save(this.gameEngine.Path_CurrentProject);
                         }
                         // Update East
                         if(roomToSave.Doors.East.Filename != null)
                         {
+                            UpdateLink = new Room();
                             UpdateLink.Load(this.gameEngine.Path_CurrentProject,roomToSave.Doors.East.World + "\\" + roomToSave.Doors.East.Filename );
                             UpdateLink.Doors.West.Filename = roomToSave.Filename;
                             UpdateLink.Doors.West.Name = roomToSave.Name;
                             UpdateLink.Doors.West.World = roomToSave.World;
+                            UpdateLink.Save(this.gameEngine.Path_CurrentProject);
                         }
                         // Update West.
                         if(roomToSave.Doors.West.Filename != null)
                         {
+                            UpdateLink = new Room();
                             UpdateLink.Load(this.gameEngine.Path_CurrentProject,roomToSave.Doors.West.World + "\\" + roomToSave.Doors.West.Filename );
                             UpdateLink.Doors.East.Filename = roomToSave.Filename;
                             UpdateLink.Doors.East.Name = roomToSave.Name;
                             UpdateLink.Doors.East.World = roomToSave.World;
+                            UpdateLink.Save(this.gameEngine.Path_CurrentProject);
                         }
 
                         // Save the Links.

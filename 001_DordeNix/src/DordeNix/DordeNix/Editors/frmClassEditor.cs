@@ -113,6 +113,17 @@ namespace DordeNix.Editors
                 return;
             }
 
+            short number;
+            foreach (TextBox box in new TextBox[] { txtCustomPlayer_ClassDefense, txtCustomPlayer_ClassHealth, txtCustomPlayer_ClassMana, txtCustomPlayer_ClassStrength,
+                txtClassEditor_ClassCharisma, txtClassEditor_ClassDexterity, txtClassEditor_ClassIntelligence, txtClassEditor_ClassSpeed, txtClassEditor_ClassStamina, txtClassEditor_ClassWisdom })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIAEngine");
+                    return;
+                }
+            }
+
             CharacterClass newClass = new CharacterClass();
 
             newClass.Name = txtCustomPlayer_ClassName.Text;

@@ -21,6 +21,8 @@ namespace DordeNix.Editors
         {
             if (!Directory.Exists((this.gameEngine.Path_CurrentProject + @"Races\")))
             { Directory.CreateDirectory((this.gameEngine.Path_CurrentProject + @"Races")); }
+            if (!Directory.Exists((this.gameEngine.Path_CurrentProject + @"Classes\")))
+            { Directory.CreateDirectory((this.gameEngine.Path_CurrentProject + @"Classes")); }
             String[] availableRaces = Directory.GetFiles(this.gameEngine.Path_CurrentProject + @"Races\");
             String[] availableClasses = Directory.GetFiles(this.gameEngine.Path_CurrentProject + @"Classes\");
 
@@ -95,6 +97,16 @@ namespace DordeNix.Editors
             Race race = new Race();
             CharacterClass tempClass = new CharacterClass();
 
+            short number;
+            foreach (TextBox box in new TextBox[] { this.txtRaceEditor_Charisma, this.txtRaceEditor_Defense, this.txtRaceEditor_Dexterity, this.txtRaceEditor_Intelligence,
+                this.txtRaceEditor_Speed, this.txtRaceEditor_Stamina, this.txtRaceEditor_Strength, this.txtRaceEditor_Wisdom })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
+            }
             race.Charisma = Convert.ToInt16(this.txtRaceEditor_Charisma.Text);
             race.Defense = Convert.ToInt16(this.txtRaceEditor_Defense.Text);
             race.Description = this.desc;

@@ -188,14 +188,16 @@ namespace DordeNix.Editors
             //Attribute and condition checkboxes
             foreach (string s in equipment.Attributes)
             {
-                lstEquipmentEditor_Attributes.SetItemChecked(lstEquipmentEditor_Attributes.Items.IndexOf(s), true);
+                if (lstEquipmentEditor_Attributes.Items.Contains(s))
+                    lstEquipmentEditor_Attributes.SetItemChecked(lstEquipmentEditor_Attributes.Items.IndexOf(s), true);
             }
 
             chkEquipmentEditor_Resist.Checked = equipment.ResistConditions;
             chkEquipmentEditor_Inflict.Checked = equipment.InflictConditions;
             foreach (string s in equipment.Conditions)
             {
-                lstEquipmentEditor_Conditions.SetItemChecked(lstEquipmentEditor_Conditions.Items.IndexOf(s), true);
+                if (lstEquipmentEditor_Conditions.Items.Contains(s))
+                    lstEquipmentEditor_Conditions.SetItemChecked(lstEquipmentEditor_Conditions.Items.IndexOf(s), true);
             }
             txtEquipmentEditor_ConditionResistance.Text = equipment.ConditionResistance.ToString();
         }
@@ -231,6 +233,22 @@ namespace DordeNix.Editors
                 return;
             }
             if (string.IsNullOrEmpty(txtEquipmentEditor_Strength.Text)) { txtEquipmentEditor_Strength.Text = "0"; }
+            if (string.IsNullOrEmpty(txtEquipmentEditor_Charisma.Text)) { txtEquipmentEditor_Charisma.Text = "0"; }
+            if (string.IsNullOrEmpty(txtEquipmentEditor_Defense.Text)) { txtEquipmentEditor_Defense.Text = "0"; }
+            if (string.IsNullOrEmpty(txtEquipmentEditor_Intelligence.Text)) { txtEquipmentEditor_Intelligence.Text = "0"; }
+            if (string.IsNullOrEmpty(txtEquipmentEditor_Speed.Text)) { txtEquipmentEditor_Speed.Text = "0"; }
+            if (string.IsNullOrEmpty(txtEquipmentEditor_Wisdom.Text)) { txtEquipmentEditor_Wisdom.Text = "0"; }
+            short number;
+            foreach (TextBox box in new TextBox[] { txtEquipmentEditor_Cost, txtEquipmentEditor_Value, txtEquipmentEditor_Charisma, txtEquipmentEditor_Defense,
+                txtEquipmentEditor_Dexterity, txtEquipmentEditor_Health, txtEquipmentEditor_Intelligence, txtEquipmentEditor_Mana, txtEquipmentEditor_Speed,
+                txtEquipmentEditor_Stamina, txtEquipmentEditor_Strength, txtEquipmentEditor_Wisdom, txtEquipmentEditor_ConditionResistance })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
+            }
             if (chkEquipmentEditor_SkillInvoke.Checked)
             {
                 if (comEquipmentEditor_SkillCat.SelectedItem != null && comEquipmentEditor_SkillList.SelectedItem == null)
