@@ -26,6 +26,10 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Books"));
 
                 TestHelpers.Set(editor, "txtBookMaker_Name", "Grimoire");
+                TestHelpers.Set(editor, "txtBookMaker_NumberOfUses", "");
+                TestHelpers.Click(editor, "btnBookMaker_Save_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Books"));
                 TestHelpers.Set(editor, "txtBookMaker_Description", "A book of spells.");
                 TestHelpers.Set(editor, "txtBookMaker_RoomDescription", "A grimoire lies here.");
                 TestHelpers.Set(editor, "txtBookMaker_NumberOfUses", "3");

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DordeNix.Editors;
 using SELSARIA.PC.Engine;
@@ -23,6 +24,10 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Conditions"));
 
                 TestHelpers.Set(editor, "txtConditionEditor_Name", "Poison");
+                TestHelpers.Set(editor, "txtConditionEditor_AutoDecreaseInterval", "soon");
+                TestHelpers.Click(editor, "btnConditionEditor_Save_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages[1]);
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Conditions"));
                 TestHelpers.Set(editor, "txtConditionEditor_ObjectsToTarget", "Enemies");
                 TestHelpers.Set(editor, "txtConditionEditor_AutoDecreaseInterval", "5");
                 TestHelpers.Get<CheckBox>(editor, "chkConditionEditor_DisableItems").Checked = true;
@@ -82,6 +87,10 @@ namespace SELSARIA.PC.Suite.Tests
                 TestHelpers.Click(editor, "btnSkillDesigner_EvadeMessages_Click");
                 TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_EvadeMessage").SelectedItem = "The foe dodges left/right!";
                 TestHelpers.Set(editor, "txtSkillDesigner_Description", "A ball of fire.");
+                TestHelpers.Set(editor, "txtSkillDesigner_MPCost", "99999");
+                TestHelpers.Click(editor, "btnSkillDesigner_Save_Click");
+                Assert.Equal("Please enter a valid number!", dialogs.Messages.Last());
+                Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Skills\\Magic"));
                 TestHelpers.Set(editor, "txtSkillDesigner_MPCost", "7");
                 TestHelpers.Set(editor, "txtSkillDesigner_Intelligence", "4");
                 TestHelpers.Get<ComboBox>(editor, "comSkillDesigner_IntelligenceModifier").SelectedIndex = 2;

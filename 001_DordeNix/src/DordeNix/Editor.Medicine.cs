@@ -1196,7 +1196,7 @@ namespace DordeNix.Editors
                 MessageBox.Show("Please enter a valid Medicine Description!", "SELSARIA Engine");
                 return;
             }
-            if (desc == null)
+            if (desc == null && !String.IsNullOrEmpty(txtMedicineEditor_Name.Text))
             {
                 desc = "A " + txtMedicineEditor_Name.Text + " is sitting on the floor.";
             }

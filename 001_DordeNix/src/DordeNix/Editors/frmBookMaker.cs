@@ -55,6 +55,16 @@ namespace DordeNix.Editors
                 return;
             }
 
+            short number;
+            foreach (TextBox box in new TextBox[] { txtBookMaker_NumberOfUses })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
+            }
+
             Book book = new Book();
             book.Name = txtBookMaker_Name.Text;
             book.Filename = txtBookMaker_Name.Text + ".book";

@@ -46,6 +46,16 @@ namespace DordeNix.Editors
                 return;
             }
 
+            short number;
+            foreach (TextBox box in new TextBox[] { txtConditionEditor_AutoIncreaseInterval, txtConditionEditor_AutoDecreaseInterval, txtConditionEditor_TemporaryDecreaseAmount })
+            {
+                if (!short.TryParse(box.Text, out number))
+                {
+                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
+                    return;
+                }
+            }
+
             Condition condition = new Condition();
             condition.Name = txtConditionEditor_Name.Text;
             condition.Filename = txtConditionEditor_Name.Text + ".condition";

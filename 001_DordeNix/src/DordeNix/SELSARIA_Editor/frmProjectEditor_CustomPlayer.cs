@@ -289,8 +289,8 @@ namespace DordeNix.Editors
         /// </summary>
         private void btnCustomPlayer_DeletePlayer_Click(object sender, EventArgs e)
         {
-            // No item selected so leave
-            if (comCustomPlayer_AvailablePlayers.SelectedIndex == -1) return;
+            // No item selected, or the "New Player" option that is no player, so leave
+            if (comCustomPlayer_AvailablePlayers.SelectedIndex == -1 || comCustomPlayer_AvailablePlayers.SelectedItem.ToString() == "New Player...") return;
 
             // Confirm the deletion
             DialogResult result = MessageBox.Show("Are you sure you want to delete this custom player?", "SELSARIA Engine", MessageBoxButtons.YesNo);
@@ -344,7 +344,7 @@ namespace DordeNix.Editors
             foreach (string sSkill in Skills)
             {
                 // Check if the skill is in this category
-                if ((string)SkillCategories[Skills.IndexOf(sSkill)] == comCustomPlayer_SkillCategories.SelectedItem.ToString())
+                if ((string)SkillCategories[Skills.IndexOf(sSkill)] == (string)comCustomPlayer_SkillCategories.SelectedItem)
                 {
                     lstCustomPlayer_SkillsUsedByClass.Items.Add(sSkill);
                 }

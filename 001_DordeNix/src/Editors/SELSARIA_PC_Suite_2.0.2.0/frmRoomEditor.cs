@@ -171,6 +171,7 @@ namespace DordeNix.Editors
             this.selectedDoor = "North";
             lblRoomEditor_SelectedDoor.Text = "Currently Selected Door: North Door";
 
+            linkDoorSelected = false;
             if (northRoom != null)
             {
                 linkDoorSelected = true;
@@ -187,6 +188,7 @@ namespace DordeNix.Editors
             this.selectedDoor = "East";
             lblRoomEditor_SelectedDoor.Text = "Currently Selected Door: East Door";
 
+            linkDoorSelected = false;
             if (eastRoom != null)
             {
                 linkDoorSelected = true;
@@ -203,6 +205,7 @@ namespace DordeNix.Editors
             this.selectedDoor = "South";
             lblRoomEditor_SelectedDoor.Text = "Currently Selected Door: South Door";
 
+            linkDoorSelected = false;
             if (southRoom != null)
             {
                 linkDoorSelected = true;
@@ -219,6 +222,7 @@ namespace DordeNix.Editors
             this.selectedDoor = "West";
             lblRoomEditor_SelectedDoor.Text = "Currently Selected Door: West Door";
 
+            linkDoorSelected = false;
             if (westRoom != null)
             {
                 linkDoorSelected = true;
@@ -315,6 +319,8 @@ namespace DordeNix.Editors
                 westForceSave = chkRoomEditor_ForceSave.Checked;
                 westFile = lstRoomEditor_LinkAvailableRooms.SelectedItem.ToString(); 
             }
+
+            linkDoorSelected = true;
 
             // Optional: Check and Set the Return Link.
             if (chkRoomEditor_AutoLink.Checked == true)
@@ -490,6 +496,14 @@ namespace DordeNix.Editors
             // Cancelled or unchanged - nothing to rename.
             if (newworld.bOK == false || newworld.defaultText == this.comRoomEditor_ExistingWorlds.SelectedItem.ToString())
             {
+                this.Show();
+                return;
+            }
+
+            // A world of that name exists already.
+            if (System.IO.Directory.Exists(this.gameEngine.Path_CurrentProject + "Worlds\\" + newworld.defaultText))
+            {
+                MessageBox.Show(newworld.defaultText + " exists! Please specify another name.", "SELSARIA Engine");
                 this.Show();
                 return;
             }
@@ -778,7 +792,7 @@ namespace DordeNix.Editors
             {
                 lstRoomEditor_RoomsInWorld.Items.Add(txtRoomEditor_RoomFilename.Text);
             }
-            if (!lstRoomEditor_LinkAvailableRooms.Items.Contains(txtRoomEditor_RoomFilename.Text))
+            if (Equals(comRoomEditor_LinkAvailableWorlds.SelectedItem, comRoomEditor_ExistingWorlds.SelectedItem) && !lstRoomEditor_LinkAvailableRooms.Items.Contains(txtRoomEditor_RoomFilename.Text))
             {
                 lstRoomEditor_LinkAvailableRooms.Items.Add(txtRoomEditor_RoomFilename.Text);
             }

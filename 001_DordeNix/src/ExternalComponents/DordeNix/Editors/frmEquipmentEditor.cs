@@ -216,7 +216,7 @@ namespace DordeNix.Editors
                 MessageBox.Show("Please enter a valid equipment description.", "SELSARIA Engine");
                 return;
             }
-            if (desc == null)
+            if (desc == null && !string.IsNullOrEmpty(txtEquipmentEditor_Name.Text))
             {
                 desc = "A " + txtEquipmentEditor_Name.Text + " is sitting on the floor.";
             }

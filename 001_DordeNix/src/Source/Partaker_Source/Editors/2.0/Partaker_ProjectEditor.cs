@@ -202,6 +202,7 @@ namespace DordeNix.Editors
             else
             {
                 // If no files were found or there is no directory create it.
+                comProjectEditor_Players.Items.Clear();
                 Directory.CreateDirectory(gameEngine.Path_CurrentProject + "PlayableCharacters\\");
             }
             
@@ -295,7 +296,7 @@ namespace DordeNix.Editors
             //Copy all data to the Published folder.
             string strPublishPath = gameEngine.Path_Root + "\\Published\\" + gameEngine.CurrentProject.ProjectName + "\\" +
                 DateTime.Now.Year + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + "-" +
-                DateTime.Now.TimeOfDay.Hours.ToString() + DateTime.Now.TimeOfDay.Minutes + DateTime.Now.TimeOfDay.Seconds;
+                DateTime.Now.TimeOfDay.Hours.ToString("00") + DateTime.Now.TimeOfDay.Minutes.ToString("00") + DateTime.Now.TimeOfDay.Seconds.ToString("00");
 
             if (gameEngine.CurrentProject.ProjectName == null)
             {
@@ -333,7 +334,7 @@ namespace DordeNix.Editors
             {
                 if (fSource.FullName.StartsWith(strSavedPath))
                     continue;
-                File.Copy(fSource.FullName, strPublishPath + "\\" + fSource.FullName.Substring(strProjectPath.Length));
+                File.Copy(fSource.FullName, strPublishPath + "\\" + fSource.FullName.Substring(strProjectPath.Length), true);
             }
 
             MessageBox.Show("Publish completed. Published directory is located at\n\n" + strPublishPath, "SELSARIA Engine");
