@@ -1222,20 +1222,19 @@ namespace DordeNix.Editors
                 MessageBox.Show("Please create a category to save this Medicine Item into!", "SELSARIA Engine");
                 return;
             }
-            short number;
-            foreach (TextBox box in new TextBox[] { txtMedicineEditor_Cost, txtMedicineEditor_Value, txtMedicineEditor_Charisma, txtMedicineEditor_Defense,
+            TextBox[] numbers = { txtMedicineEditor_Cost, txtMedicineEditor_Value, txtMedicineEditor_Charisma, txtMedicineEditor_Defense,
                 txtMedicineEditor_Dexterity, txtMedicineEditor_Health, txtMedicineEditor_Intelligence, txtMedicineEditor_Mana, txtMedicineEditor_Speed,
-                txtMedicineEditor_Stamina, txtMedicineEditor_Strength, txtMedicineEditor_Wisdom })
+                txtMedicineEditor_Stamina, txtMedicineEditor_Strength, txtMedicineEditor_Wisdom };
+            foreach (TextBox box in numbers)
             {
                 if (String.IsNullOrEmpty(box.Text))
                 {
                     box.Text = "0";
                 }
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+            }
+            if (!NumberBoxes.AreValid(numbers))
+            {
+                return;
             }
             #endregion
 

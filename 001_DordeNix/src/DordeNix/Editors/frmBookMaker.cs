@@ -55,14 +55,9 @@ namespace DordeNix.Editors
                 return;
             }
 
-            short number;
-            foreach (TextBox box in new TextBox[] { txtBookMaker_NumberOfUses })
+            if (!NumberBoxes.AreValid(txtBookMaker_NumberOfUses))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
 
             Book book = new Book();

@@ -46,14 +46,9 @@ namespace DordeNix.Editors
                 return;
             }
 
-            short number;
-            foreach (TextBox box in new TextBox[] { txtConditionEditor_AutoIncreaseInterval, txtConditionEditor_AutoDecreaseInterval, txtConditionEditor_TemporaryDecreaseAmount })
+            if (!NumberBoxes.AreValid(txtConditionEditor_AutoIncreaseInterval, txtConditionEditor_AutoDecreaseInterval, txtConditionEditor_TemporaryDecreaseAmount))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
 
             Condition condition = new Condition();

@@ -125,15 +125,10 @@ namespace DordeNix.Editors
                 return;
             }
 
-            short number;
-            foreach (TextBox box in new TextBox[] { txtSkillDesigner_MPCost, txtSkillDesigner_Cost, txtSkillDesigner_ResellValue, txtSkillDesigner_DamageRate, txtSkillDesigner_SuccessRate, txtSkillDesigner_Health, txtSkillDesigner_Mana,
-                txtSkillDesigner_Stamina, txtSkillDesigner_Strength, txtSkillDesigner_Dexterity, txtSkillDesigner_Intelligence, txtSkillDesigner_Speed, txtSkillDesigner_Wisdom, txtSkillDesigner_Charisma })
+            if (!NumberBoxes.AreValid(txtSkillDesigner_MPCost, txtSkillDesigner_Cost, txtSkillDesigner_ResellValue, txtSkillDesigner_DamageRate, txtSkillDesigner_SuccessRate, txtSkillDesigner_Health, txtSkillDesigner_Mana,
+                txtSkillDesigner_Stamina, txtSkillDesigner_Strength, txtSkillDesigner_Dexterity, txtSkillDesigner_Intelligence, txtSkillDesigner_Speed, txtSkillDesigner_Wisdom, txtSkillDesigner_Charisma))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
 
             Skill skill = new Skill();

@@ -188,16 +188,11 @@ namespace DordeNix.Editors
                 MessageBox.Show("ERROR: You have selected to invoke a skill, but a skill has not been assigned!", "SELSARIA Engine");
                 return;
             }
-            short number;
-            foreach (TextBox box in new TextBox[] { txtWeaponEditor_Charisma, txtWeaponEditor_Cost, txtWeaponEditor_CriticalBonus, txtWeaponEditor_Defense,
+            if (!NumberBoxes.AreValid(txtWeaponEditor_Charisma, txtWeaponEditor_Cost, txtWeaponEditor_CriticalBonus, txtWeaponEditor_Defense,
                 txtWeaponEditor_Dexterity, txtWeaponEditor_Effectiveness, txtWeaponEditor_Health, txtWeaponEditor_Hit, txtWeaponEditor_Intelligence, txtWeaponEditor_Mana,
-                txtWeaponEditor_ManaUsed, txtWeaponEditor_RequiredLevel, txtWeaponEditor_Value, txtWeaponEditor_Speed, txtWeaponEditor_Stamina, txtWeaponEditor_Strength, txtWeaponEditor_Wisdom })
+                txtWeaponEditor_ManaUsed, txtWeaponEditor_RequiredLevel, txtWeaponEditor_Value, txtWeaponEditor_Speed, txtWeaponEditor_Stamina, txtWeaponEditor_Strength, txtWeaponEditor_Wisdom))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
 
             Weapon weap = new Weapon();

@@ -113,15 +113,10 @@ namespace DordeNix.Editors
                 return;
             }
 
-            short number;
-            foreach (TextBox box in new TextBox[] { txtCustomPlayer_ClassDefense, txtCustomPlayer_ClassHealth, txtCustomPlayer_ClassMana, txtCustomPlayer_ClassStrength,
-                txtClassEditor_ClassCharisma, txtClassEditor_ClassDexterity, txtClassEditor_ClassIntelligence, txtClassEditor_ClassSpeed, txtClassEditor_ClassStamina, txtClassEditor_ClassWisdom })
+            if (!NumberBoxes.AreValid(txtCustomPlayer_ClassDefense, txtCustomPlayer_ClassHealth, txtCustomPlayer_ClassMana, txtCustomPlayer_ClassStrength,
+                txtClassEditor_ClassCharisma, txtClassEditor_ClassDexterity, txtClassEditor_ClassIntelligence, txtClassEditor_ClassSpeed, txtClassEditor_ClassStamina, txtClassEditor_ClassWisdom))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIAEngine");
-                    return;
-                }
+                return;
             }
 
             CharacterClass newClass = new CharacterClass();

@@ -97,15 +97,10 @@ namespace DordeNix.Editors
             Race race = new Race();
             CharacterClass tempClass = new CharacterClass();
 
-            short number;
-            foreach (TextBox box in new TextBox[] { this.txtRaceEditor_Charisma, this.txtRaceEditor_Defense, this.txtRaceEditor_Dexterity, this.txtRaceEditor_Intelligence,
-                this.txtRaceEditor_Speed, this.txtRaceEditor_Stamina, this.txtRaceEditor_Strength, this.txtRaceEditor_Wisdom })
+            if (!NumberBoxes.AreValid(this.txtRaceEditor_Charisma, this.txtRaceEditor_Defense, this.txtRaceEditor_Dexterity, this.txtRaceEditor_Intelligence,
+                this.txtRaceEditor_Speed, this.txtRaceEditor_Stamina, this.txtRaceEditor_Strength, this.txtRaceEditor_Wisdom))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
             race.Charisma = Convert.ToInt16(this.txtRaceEditor_Charisma.Text);
             race.Defense = Convert.ToInt16(this.txtRaceEditor_Defense.Text);

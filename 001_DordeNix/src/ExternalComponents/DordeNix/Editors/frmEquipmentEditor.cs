@@ -238,16 +238,11 @@ namespace DordeNix.Editors
             if (string.IsNullOrEmpty(txtEquipmentEditor_Intelligence.Text)) { txtEquipmentEditor_Intelligence.Text = "0"; }
             if (string.IsNullOrEmpty(txtEquipmentEditor_Speed.Text)) { txtEquipmentEditor_Speed.Text = "0"; }
             if (string.IsNullOrEmpty(txtEquipmentEditor_Wisdom.Text)) { txtEquipmentEditor_Wisdom.Text = "0"; }
-            short number;
-            foreach (TextBox box in new TextBox[] { txtEquipmentEditor_Cost, txtEquipmentEditor_Value, txtEquipmentEditor_Charisma, txtEquipmentEditor_Defense,
+            if (!NumberBoxes.AreValid(txtEquipmentEditor_Cost, txtEquipmentEditor_Value, txtEquipmentEditor_Charisma, txtEquipmentEditor_Defense,
                 txtEquipmentEditor_Dexterity, txtEquipmentEditor_Health, txtEquipmentEditor_Intelligence, txtEquipmentEditor_Mana, txtEquipmentEditor_Speed,
-                txtEquipmentEditor_Stamina, txtEquipmentEditor_Strength, txtEquipmentEditor_Wisdom, txtEquipmentEditor_ConditionResistance })
+                txtEquipmentEditor_Stamina, txtEquipmentEditor_Strength, txtEquipmentEditor_Wisdom, txtEquipmentEditor_ConditionResistance))
             {
-                if (!short.TryParse(box.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                    return;
-                }
+                return;
             }
             if (chkEquipmentEditor_SkillInvoke.Checked)
             {
