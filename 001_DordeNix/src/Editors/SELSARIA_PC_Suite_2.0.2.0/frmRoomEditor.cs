@@ -724,8 +724,8 @@ namespace DordeNix.Editors
                     diag = MessageBox.Show("Do you want the engine to update the linked rooms to reflect the change in room names (" + this.currentRoom.Name + " to " + roomToSave.Name + ")?\nPlease note that if you select no, any rooms currently linked to " + this.currentRoom.Name + " will not move the player to " + roomToSave.Name + " during gameplay, but will try and load " + this.currentRoom.Name + " instead.", "SELSARIAEngine Engine", MessageBoxButtons.YesNo);
                     if(diag == DialogResult.Yes)
                     {
-                        // Update the Linked Rooms.
-                        Room UpdateLink = new Room();
+                        // Update the Linked Rooms, each loaded and saved on its own.
+                        Room UpdateLink;
                         
                         // Update North.
                         if(roomToSave.Doors.North.Filename != null)
@@ -767,9 +767,6 @@ namespace DordeNix.Editors
                             UpdateLink.Doors.East.World = roomToSave.World;
                             UpdateLink.Save(this.gameEngine.Path_CurrentProject);
                         }
-
-                        // Save the Links.
-                        UpdateLink.Save(this.gameEngine.Path_CurrentProject);
 
                         // Prompt for Deletion of Old Room File.
                         diag = MessageBox.Show("Delete the old room (" + this.currentRoom.World + "->" + this.currentRoom.Filename + ")?","DordeNix",MessageBoxButtons.YesNo);
