@@ -13,16 +13,16 @@ namespace SELSARIA.PC.Suite
       {
          Application.EnableVisualStyles();
          Application.SetCompatibleTextRenderingDefault(false);
-         SELSARIA.PC.Engine.Core E = new Engine.Core();
-         E.EngineSettingsFilename = Application.StartupPath + "\\" + E.EngineUnixName + ".ini";
-         E.ExecutableFilename = Application.ExecutablePath.Substring(Application.StartupPath.Length + "\\".Length);
-         E.Path_Root = Application.StartupPath;
-         E.LoadSettings();
-         if (E.ExecutableFilename.ToLower() == "selsaria.pc.suite (pc edition).exe")
+         SELSARIA.PC.Engine.Core gameEngine = new Engine.Core();
+         gameEngine.EngineSettingsFilename = Application.StartupPath + "\\" + gameEngine.EngineUnixName + ".ini";
+         gameEngine.ExecutableFilename = Application.ExecutablePath.Substring(Application.StartupPath.Length + "\\".Length);
+         gameEngine.Path_Root = Application.StartupPath;
+         gameEngine.LoadSettings();
+         if (gameEngine.ExecutableFilename.ToLower() == "selsaria.pc.suite (pc edition).exe")
          {
             try
             {
-               DordeNix.Editors.frmProjectEditor Editor = new DordeNix.Editors.frmProjectEditor(E);
+               DordeNix.Editors.frmProjectEditor Editor = new DordeNix.Editors.frmProjectEditor(gameEngine);
                Application.Run(Editor);
             }
             catch (Exception ex)
@@ -38,8 +38,8 @@ namespace SELSARIA.PC.Suite
          }
          else
          {
-            E.Path_Projects = Application.StartupPath + "\\";
-            Runtime.frmConsole Console = new Runtime.frmConsole(E);
+            gameEngine.Path_Projects = Application.StartupPath + "\\";
+            Runtime.frmConsole Console = new Runtime.frmConsole(gameEngine);
             Application.Run(Console);
          }
       }
