@@ -17,8 +17,8 @@ namespace SELSARIA.PC.Engine
         private string pFIND = "Find";
         private string pUSE = "Use";
         private string pTHROW = "Throw";
-        public string pATTACK = "Attack";
-        public string pINFO = "Info";
+        private string pATTACK = "Attack";
+        private string pINFO = "Info";
         private string pEXPLAIN = "Explain";
         private string pHELP = "Help";
         private string pSTORY = "Story";

@@ -212,8 +212,8 @@ namespace SELSARIA.PC.Engine
                 tempfileSystem.loadFile(this.EngineSettingsFilename);
                 
                 //--Variables
-                int myMajor = 2;
-                int myMinor = 2;
+                int myMajor = pVersionMajor;
+                int myMinor = pVersionMinor;
                 string myStage = "Beta";
 
                 //--Load My Settings

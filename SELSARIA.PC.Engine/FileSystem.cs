@@ -59,13 +59,13 @@ namespace SELSARIA.PC.Engine
             try
             {
                 //Let's save all the information in the entries
-                using (StreamWriter va = File.CreateText(filename))
+                using (StreamWriter writer = File.CreateText(filename))
                 {
-                    foreach (string file in saveEntries)
+                    foreach (string entry in saveEntries)
                     {
-                        va.WriteLine(file);
+                        writer.WriteLine(entry);
                     }
-                    va.Close();
+                    writer.Close();
                 }
                 // Empty the entries
                 saveEntries.Clear();
@@ -83,13 +83,13 @@ namespace SELSARIA.PC.Engine
             try
             {
                 //Let's save all the information in the entries
-                using (StreamWriter va = File.AppendText(filename))
+                using (StreamWriter writer = File.AppendText(filename))
                 {
-                    foreach (string file in saveEntries)
+                    foreach (string entry in saveEntries)
                     {
-                        va.WriteLine(file);
+                        writer.WriteLine(entry);
                     }
-                    va.Close();
+                    writer.Close();
                 }
 
                 saveEntries.Clear();
