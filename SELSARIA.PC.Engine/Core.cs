@@ -49,7 +49,7 @@ namespace SELSARIA.PC.Engine
         #region Constructors
         //--------------------------------------------------------------------------------
         /// <summary>
-        /// Instantiates an instance of the GameEngine class.
+        /// Instantiates an instance of the Core class.
         /// </summary>
         public Core()
         {
@@ -179,7 +179,7 @@ namespace SELSARIA.PC.Engine
             set { pExecutableFilename = value; }
         }
         /// <summary>
-        /// Gets or sets the Filename of the 'Engine Settings' file. (usually 'settings.ini')
+        /// Gets or sets the Filename of the 'Engine Settings' file. (usually 'dordenix.ini')
         /// </summary>
         public string EngineSettingsFilename
         {

@@ -35,9 +35,9 @@ namespace SELSARIA.PC.Engine
         #region Constructors
         //--------------------------------------------------------------------------------
         /// <summary>
-        /// Instantiates a 'Project' object, using the specified 'GameEngine' class.
+        /// Instantiates a 'ProjectInformation' object, using the specified 'Core' class.
         /// </summary>
-        /// <param name="engineClass">The 'GameEngine' class to use for our 'Project' object.</param>
+        /// <param name="engineClass">The 'Core' class to use for our 'ProjectInformation' object.</param>
         public ProjectInformation(Core engineClass)
         {
             this.gameEngine = engineClass;
@@ -45,7 +45,7 @@ namespace SELSARIA.PC.Engine
 
         //--------------------------------------------------------------------------------
         /// <summary>
-        /// Instantiates a 'Project' object.
+        /// Instantiates a 'ProjectInformation' object.
         /// </summary>
         public ProjectInformation()
         {
