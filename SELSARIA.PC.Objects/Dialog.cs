@@ -77,7 +77,7 @@ namespace SELSARIA.PC.Objects
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }
             FileSystem fs = new FileSystem();
-            E_KEYWORD _templist = new E_KEYWORD();
+            E_KEYWORD keyword = new E_KEYWORD();
             pKeywords = new List<E_KEYWORD>();
 
             fs.loadFile(projectPath + @"Dialogs\" + filename);
@@ -101,10 +101,10 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (line.StartsWith("Keyword="))
                 {
-                    _templist.Keyword = line.Substring("Keyword=".Length);
-                    _templist.Category = fs.getEntries[fs.getEntries.IndexOf(line) + 1].Substring("Category=".Length);
-                    _templist.Dialog = fs.getEntries[fs.getEntries.IndexOf(line) + 2].Substring("Dialog=".Length);
-                    pKeywords.Add(_templist);
+                    keyword.Keyword = line.Substring("Keyword=".Length);
+                    keyword.Category = fs.getEntries[fs.getEntries.IndexOf(line) + 1].Substring("Category=".Length);
+                    keyword.Dialog = fs.getEntries[fs.getEntries.IndexOf(line) + 2].Substring("Dialog=".Length);
+                    pKeywords.Add(keyword);
                 }
                 else if (line.StartsWith("Dialog="))
                 {

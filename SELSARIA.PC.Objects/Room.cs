@@ -280,7 +280,7 @@ namespace SELSARIA.PC.Objects
                 else if (entry.StartsWith("CommonItem="))
                 {
                     CommonItem commonItem = new CommonItem();
-                    commonItem.Load(projectPath, fileSystem.getEntries[fileSystem.getEntries.IndexOf(entry) + 1].Substring("CommonIte,Filename=".Length));
+                    commonItem.Load(projectPath, fileSystem.getEntries[fileSystem.getEntries.IndexOf(entry) + 1].Substring("CommonItemFilename=".Length));
                     this.pCommonItem.Add(commonItem);
                 }
 
