@@ -96,7 +96,7 @@ namespace SELSARIA.PC.Objects
 
         #region Public Methods
         /// <summary>
-        /// Saves the current Attribute to a .tle file on the hard drive
+        /// Saves the current Attribute to an .attribute file on the hard drive
         /// </summary>
         /// <param name="projectPath">The path of the project</param>
         public void Save(string projectPath)
@@ -114,10 +114,10 @@ namespace SELSARIA.PC.Objects
         }
 
         /// <summary>
-        /// loads the Attribute's values from the properly formatted TLE file
+        /// loads the Attribute's values from the properly formatted .attribute file
         /// </summary>
-        /// <param name="projectPath">The path of the .tle file</param>
-        /// <param name="filename">The name of the .tle file to be loaded</param>
+        /// <param name="projectPath">The path of the project</param>
+        /// <param name="filename">The name of the .attribute file to be loaded</param>
         public void Load(string projectPath, string filename)
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }

@@ -96,7 +96,7 @@ namespace SELSARIA.PC.Objects
         #region Public Methods
 
         /// <summary>
-        /// Saves to the TLE File
+        /// Saves to the .book file
         /// </summary>
         /// <param name="projectPath"></param>
         public void Save(string projectPath)
@@ -117,10 +117,10 @@ namespace SELSARIA.PC.Objects
         }
 
         /// <summary>
-        /// Loads the Book from a TLE 
+        /// Loads the Book from a .book file
         /// </summary>
         /// <param name="projectPath">The File path</param>
-        /// <param name="filename">The filename of the TLE book</param>
+        /// <param name="filename">The filename of the .book file</param>
         public void Load(string projectPath, string filename)
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }

@@ -25,7 +25,7 @@ namespace SELSARIA.PC.Objects
         #region Public Methods
 
         /// <summary>
-        /// Saves the Character class to a .tle file on the HDD
+        /// Saves the Character class to a .class file on the HDD
         /// </summary>
         /// <param name="projectPath">The path of the project</param>
         public void Save(string projectPath)

@@ -146,7 +146,7 @@ namespace SELSARIA.PC.Objects
         #region Public Methods
 
         /// <summary>
-        /// Saves the item to a TLE (Text Load Engine) file into the selected projects skill list
+        /// Saves the item to a .skill file into the selected projects skill list
         /// </summary>
         /// <param name="projectPath">The file path of the project</param>
         public void Save(string projectPath)
@@ -182,10 +182,10 @@ namespace SELSARIA.PC.Objects
         }
 
         /// <summary>
-        /// Loads the Skill information from a .tle file
+        /// Loads the Skill information from a .skill file
         /// </summary>
         /// <param name="projectPath">The path to the project</param>
-        /// <param name="filename">the name of the .tle file to load</param>
+        /// <param name="filename">the name of the .skill file to load</param>
         public void Load(string projectPath, string filename)
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }
