@@ -25,34 +25,34 @@ namespace SELSARIA.PC.Objects
 
             try
             {
-                FileSystem e = new FileSystem();
-                e.loadFile(projectPath + "CommonItems\\" + filename);
+                FileSystem fileSystem = new FileSystem();
+                fileSystem.loadFile(projectPath + "CommonItems\\" + filename);
 
-                foreach (String x in e.getEntries)
+                foreach (String line in fileSystem.getEntries)
                 {
-                    if (x.StartsWith("Name="))
+                    if (line.StartsWith("Name="))
                     {
-                        pName = x.Substring("Name=".Length);
+                        pName = line.Substring("Name=".Length);
                     }
-                    else if (x.StartsWith("Filename="))
+                    else if (line.StartsWith("Filename="))
                     {
-                        pFilename = x.Substring("Filename=".Length);
+                        pFilename = line.Substring("Filename=".Length);
                     }
-                    else if (x.StartsWith("Description="))
+                    else if (line.StartsWith("Description="))
                     {
-                        pDescription = x.Substring("Description=".Length);
+                        pDescription = line.Substring("Description=".Length);
                     }
-                    else if (x.StartsWith("RoomDescription="))
+                    else if (line.StartsWith("RoomDescription="))
                     {
-                        pRoomDescription = x.Substring("RoomDescription=".Length);
+                        pRoomDescription = line.Substring("RoomDescription=".Length);
                     }
-                    else if (x.StartsWith("Cost="))
+                    else if (line.StartsWith("Cost="))
                     {
-                        pCost = Convert.ToInt16(x.Substring("Cost=".Length));
+                        pCost = Convert.ToInt16(line.Substring("Cost=".Length));
                     }
-                    else if (x.StartsWith("ResellValue="))
+                    else if (line.StartsWith("ResellValue="))
                     {
-                        pResell = Convert.ToInt16(x.Substring("ResellValue=".Length));
+                        pResell = Convert.ToInt16(line.Substring("ResellValue=".Length));
                     }
                 }
                 return true;

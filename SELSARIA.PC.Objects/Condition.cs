@@ -138,35 +138,35 @@ namespace SELSARIA.PC.Objects
 
             base.Save(projectPath);
 
-            FileSystem e = new FileSystem();
-            e.AddEntry("AutoIncreaseEnable=" + pAutoIncreaseEnabled);
-            e.AddEntry("AutoIncreaseInterval=" + pAutoIncreaseInterval);
-            foreach (String x in pAutoIncreaseStat)
+            FileSystem fileSystem = new FileSystem();
+            fileSystem.AddEntry("AutoIncreaseEnable=" + pAutoIncreaseEnabled);
+            fileSystem.AddEntry("AutoIncreaseInterval=" + pAutoIncreaseInterval);
+            foreach (String stat in pAutoIncreaseStat)
             {
-                e.AddEntry("AutoIncreaseStat=" + x.ToString());
+                fileSystem.AddEntry("AutoIncreaseStat=" + stat);
             }
-            e.AddEntry("AutoDecreaseEnable=" + pAutoDecreaseEnabled);
-            e.AddEntry("AutoDecreaseInterval=" + pAutoDecreaseInterval);
-            foreach (String x in pAutoDecreaseStat)
+            fileSystem.AddEntry("AutoDecreaseEnable=" + pAutoDecreaseEnabled);
+            fileSystem.AddEntry("AutoDecreaseInterval=" + pAutoDecreaseInterval);
+            foreach (String stat in pAutoDecreaseStat)
             {
-                e.AddEntry("AutoDecreaseStat=" + x);
+                fileSystem.AddEntry("AutoDecreaseStat=" + stat);
             }
-            e.AddEntry("TemporaryDecreaseEnable=" + pTemporaryDecreaseEnabled);
-            e.AddEntry("TemporaryDecreaseAmount=" + pTemporaryDecreaseAmount);
-            foreach (String x in pTemporaryDecreaseStat)
+            fileSystem.AddEntry("TemporaryDecreaseEnable=" + pTemporaryDecreaseEnabled);
+            fileSystem.AddEntry("TemporaryDecreaseAmount=" + pTemporaryDecreaseAmount);
+            foreach (String stat in pTemporaryDecreaseStat)
             {
-                e.AddEntry("TemporaryDecreaseStat=" + x);
+                fileSystem.AddEntry("TemporaryDecreaseStat=" + stat);
             }
-            e.AddEntry("AlwaysMissTarget=" + pAlwaysMissTarget);
-            e.AddEntry("DisableSkills=" + pDisableSkills);
-            e.AddEntry("DisableAttacks=" + pDisableAttacks);
-            e.AddEntry("DisableItems=" + pDisableItems);
-            e.AddEntry("EnableChaos=" + pEnableChaos);
-            e.AddEntry("CauseDeath=" + pCauseDeath);
-            e.AddEntry("RandomTargets=" + pRandomTargets);
-            e.AddEntry("ObjectsToTarget=" + pObjectsToTarget);
+            fileSystem.AddEntry("AlwaysMissTarget=" + pAlwaysMissTarget);
+            fileSystem.AddEntry("DisableSkills=" + pDisableSkills);
+            fileSystem.AddEntry("DisableAttacks=" + pDisableAttacks);
+            fileSystem.AddEntry("DisableItems=" + pDisableItems);
+            fileSystem.AddEntry("EnableChaos=" + pEnableChaos);
+            fileSystem.AddEntry("CauseDeath=" + pCauseDeath);
+            fileSystem.AddEntry("RandomTargets=" + pRandomTargets);
+            fileSystem.AddEntry("ObjectsToTarget=" + pObjectsToTarget);
 
-            e.appendFile(projectPath + pItemType + "\\" + pFilename);
+            fileSystem.appendFile(projectPath + pItemType + "\\" + pFilename);
         }
 
         public bool Load(String projectPath, String filename)
@@ -178,86 +178,86 @@ namespace SELSARIA.PC.Objects
 
             try
             {
-                FileSystem e = new FileSystem();
+                FileSystem fileSystem = new FileSystem();
                 pFilename = filename;
-                e.loadFile(projectPath + "Conditions\\" + filename);
+                fileSystem.loadFile(projectPath + "Conditions\\" + filename);
 
-                foreach (String x in e.getEntries)
+                foreach (String line in fileSystem.getEntries)
                 {
                     //
                     // Load the Condition Name
                     //
-                    if (x.StartsWith("Name="))
+                    if (line.StartsWith("Name="))
                     {
-                        pName = x.Substring("Name=".Length);
+                        pName = line.Substring("Name=".Length);
                     }
-                    else if (x.StartsWith("AutoIncreaseEnable="))
+                    else if (line.StartsWith("AutoIncreaseEnable="))
                     {
-                        pAutoIncreaseEnabled = Convert.ToBoolean(x.Substring("AutoIncreaseEnable=".Length));
+                        pAutoIncreaseEnabled = Convert.ToBoolean(line.Substring("AutoIncreaseEnable=".Length));
                     }
-                    else if (x.StartsWith("AutoIncreaseInterval="))
+                    else if (line.StartsWith("AutoIncreaseInterval="))
                     {
-                        pAutoIncreaseInterval = Convert.ToInt16(x.Substring("AutoIncreaseInterval=".Length));
+                        pAutoIncreaseInterval = Convert.ToInt16(line.Substring("AutoIncreaseInterval=".Length));
                     }
-                    else if (x.StartsWith("AutoIncreaseStat="))
+                    else if (line.StartsWith("AutoIncreaseStat="))
                     {
-                        pAutoIncreaseStat.Add(x.Substring("AutoIncreaseStat=".Length));
+                        pAutoIncreaseStat.Add(line.Substring("AutoIncreaseStat=".Length));
                     }
-                    else if (x.StartsWith("AutoDecreaseEnable="))
+                    else if (line.StartsWith("AutoDecreaseEnable="))
                     {
-                        pAutoDecreaseEnabled = Convert.ToBoolean(x.Substring("AutoDecreaseEnable=".Length));
+                        pAutoDecreaseEnabled = Convert.ToBoolean(line.Substring("AutoDecreaseEnable=".Length));
                     }
-                    else if (x.StartsWith("AutoDecreaseInterval="))
+                    else if (line.StartsWith("AutoDecreaseInterval="))
                     {
-                        pAutoDecreaseInterval = Convert.ToInt16(x.Substring("AutoDecreaseInterval=".Length));
+                        pAutoDecreaseInterval = Convert.ToInt16(line.Substring("AutoDecreaseInterval=".Length));
                     }
-                    else if (x.StartsWith("AutoDecreaseStat="))
+                    else if (line.StartsWith("AutoDecreaseStat="))
                     {
-                        pAutoDecreaseStat.Add(x.Substring("AutoDecreaseStat=".Length));
+                        pAutoDecreaseStat.Add(line.Substring("AutoDecreaseStat=".Length));
                     }
-                    else if (x.StartsWith("TemporaryDecreaseEnable="))
+                    else if (line.StartsWith("TemporaryDecreaseEnable="))
                     {
-                        pTemporaryDecreaseEnabled = Convert.ToBoolean(x.Substring("TemporaryDecreaseEnable=".Length));
+                        pTemporaryDecreaseEnabled = Convert.ToBoolean(line.Substring("TemporaryDecreaseEnable=".Length));
                     }
-                    else if (x.StartsWith("TemporaryDecreaseAmount="))
+                    else if (line.StartsWith("TemporaryDecreaseAmount="))
                     {
-                        pTemporaryDecreaseAmount = Convert.ToInt16(x.Substring("TemporaryDecreaseAmount=".Length));
+                        pTemporaryDecreaseAmount = Convert.ToInt16(line.Substring("TemporaryDecreaseAmount=".Length));
                     }
-                    else if (x.StartsWith("TemporaryDecreaseStat="))
+                    else if (line.StartsWith("TemporaryDecreaseStat="))
                     {
-                        pTemporaryDecreaseStat.Add(x.Substring("TemporaryDecreaseStat=".Length));
+                        pTemporaryDecreaseStat.Add(line.Substring("TemporaryDecreaseStat=".Length));
                     }
-                    else if (x.StartsWith("AlwaysMissTarget="))
+                    else if (line.StartsWith("AlwaysMissTarget="))
                     {
-                        pAlwaysMissTarget = Convert.ToBoolean(x.Substring("AlwaysMissTarget=".Length));
+                        pAlwaysMissTarget = Convert.ToBoolean(line.Substring("AlwaysMissTarget=".Length));
                     }
-                    else if (x.StartsWith("DisableSkills="))
+                    else if (line.StartsWith("DisableSkills="))
                     {
-                        pDisableSkills = Convert.ToBoolean(x.Substring("DisableSkills=".Length));
+                        pDisableSkills = Convert.ToBoolean(line.Substring("DisableSkills=".Length));
                     }
-                    else if (x.StartsWith("DisableAttacks="))
+                    else if (line.StartsWith("DisableAttacks="))
                     {
-                        pDisableAttacks = Convert.ToBoolean(x.Substring("DisableAttacks=".Length));
+                        pDisableAttacks = Convert.ToBoolean(line.Substring("DisableAttacks=".Length));
                     }
-                    else if (x.StartsWith("DisableItems="))
+                    else if (line.StartsWith("DisableItems="))
                     {
-                        pDisableItems = Convert.ToBoolean(x.Substring("DisableItems=".Length));
+                        pDisableItems = Convert.ToBoolean(line.Substring("DisableItems=".Length));
                     }
-                    else if (x.StartsWith("EnableChaos="))
+                    else if (line.StartsWith("EnableChaos="))
                     {
-                        pEnableChaos = Convert.ToBoolean(x.Substring("EnableChaos=".Length));
+                        pEnableChaos = Convert.ToBoolean(line.Substring("EnableChaos=".Length));
                     }
-                    else if (x.StartsWith("CauseDeath="))
+                    else if (line.StartsWith("CauseDeath="))
                     {
-                        pCauseDeath = Convert.ToBoolean(x.Substring("CauseDeath=".Length));
+                        pCauseDeath = Convert.ToBoolean(line.Substring("CauseDeath=".Length));
                     }
-                    else if (x.StartsWith("RandomTargets="))
+                    else if (line.StartsWith("RandomTargets="))
                     {
-                        pRandomTargets = Convert.ToBoolean(x.Substring("RandomTargets=".Length));
+                        pRandomTargets = Convert.ToBoolean(line.Substring("RandomTargets=".Length));
                     }
-                    else if (x.StartsWith("ObjectsToTarget="))
+                    else if (line.StartsWith("ObjectsToTarget="))
                     {
-                        pObjectsToTarget = x.Substring("ObjectsToTarget=".Length);
+                        pObjectsToTarget = line.Substring("ObjectsToTarget=".Length);
                     }
 
                 }

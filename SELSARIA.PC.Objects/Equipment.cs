@@ -119,36 +119,36 @@ namespace SELSARIA.PC.Objects
 
             base.Save(projectPath);
 
-            FileSystem e = new FileSystem();
+            FileSystem fileSystem = new FileSystem();
 
             if (pInvokeSkill == true)
             {
-                e.AddEntry("InvokeSkill=true");
-                e.AddEntry("SkillCategory=" + pSkillCategory);
-                e.AddEntry("SkillName=" + pSkillName);
+                fileSystem.AddEntry("InvokeSkill=true");
+                fileSystem.AddEntry("SkillCategory=" + pSkillCategory);
+                fileSystem.AddEntry("SkillName=" + pSkillName);
             }
             else
             {
-                e.AddEntry("InvokeSkill=false");
+                fileSystem.AddEntry("InvokeSkill=false");
             }
 
-            e.AddEntry("HalfMana=" + pHalfMana);
-            e.AddEntry("IncreasedInvasion=" + pIncreasedInvasion);
-            e.AddEntry("PreventCriticalHits=" + pPreventCriticalHits);
+            fileSystem.AddEntry("HalfMana=" + pHalfMana);
+            fileSystem.AddEntry("IncreasedInvasion=" + pIncreasedInvasion);
+            fileSystem.AddEntry("PreventCriticalHits=" + pPreventCriticalHits);
 
-            foreach (String x in pAttributes)
+            foreach (String attribute in pAttributes)
             {
-                e.AddEntry("Attribute=" + x);
+                fileSystem.AddEntry("Attribute=" + attribute);
             }
-            foreach (String x in pConditions)
+            foreach (String condition in pConditions)
             {
-                e.AddEntry("Condition=" + x);
+                fileSystem.AddEntry("Condition=" + condition);
             }
-            e.AddEntry("InflictCondition=" + pConditionInflict);
-            e.AddEntry("ResistCondition=" + pConditionResist);
-            e.AddEntry("ConditionResistanceAmount=" + pConditionResistance);
+            fileSystem.AddEntry("InflictCondition=" + pConditionInflict);
+            fileSystem.AddEntry("ResistCondition=" + pConditionResist);
+            fileSystem.AddEntry("ConditionResistanceAmount=" + pConditionResistance);
 
-            e.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
+            fileSystem.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
         }
 
         public bool Load(String projectPath, String filename)
@@ -160,86 +160,86 @@ namespace SELSARIA.PC.Objects
 
             try
             {
-                FileSystem e = new FileSystem();
-                e.loadFile(projectPath + "Equipment\\" + filename);
+                FileSystem fileSystem = new FileSystem();
+                fileSystem.loadFile(projectPath + "Equipment\\" + filename);
 
-                foreach (String x in e.getEntries)
+                foreach (String line in fileSystem.getEntries)
                 {
                     //
                     // Load the Item Name
                     //
-                    if (x.StartsWith("Name="))
+                    if (line.StartsWith("Name="))
                     {
-                        pName = x.Substring("Name=".Length);
+                        pName = line.Substring("Name=".Length);
                     }
                     //
                     // Load the Item Filename used by the game engine
                     //
-                    else if (x.StartsWith("Filename="))
+                    else if (line.StartsWith("Filename="))
                     {
-                        pFilename = x.Substring("Filename=".Length);
+                        pFilename = line.Substring("Filename=".Length);
                     }
-                    else if (x.StartsWith("Description="))
+                    else if (line.StartsWith("Description="))
                     {
-                        pDescription = x.Substring("Description=".Length);
+                        pDescription = line.Substring("Description=".Length);
                     }
-                    else if (x.StartsWith("RoomDescription="))
+                    else if (line.StartsWith("RoomDescription="))
                     {
-                        pRoomDescription = x.Substring("RoomDescription=".Length);
+                        pRoomDescription = line.Substring("RoomDescription=".Length);
                     }
-                    else if (x.StartsWith("Category="))
+                    else if (line.StartsWith("Category="))
                     {
-                        pCategory = x.Substring("Category=".Length);
+                        pCategory = line.Substring("Category=".Length);
                     }
-                    else if (x.StartsWith("Cost="))
+                    else if (line.StartsWith("Cost="))
                     {
-                        pCost = Convert.ToInt16(x.Substring("Cost=".Length));
+                        pCost = Convert.ToInt16(line.Substring("Cost=".Length));
                     }
-                    else if (x.StartsWith("ResellValue="))
+                    else if (line.StartsWith("ResellValue="))
                     {
-                        pResell = Convert.ToInt16(x.Substring("ResellValue=".Length));
+                        pResell = Convert.ToInt16(line.Substring("ResellValue=".Length));
                     }
                     //
                     // Skill Invocation
                     //
-                    else if (x.StartsWith("InvokeSkill="))
+                    else if (line.StartsWith("InvokeSkill="))
                     {
-                        pInvokeSkill = Convert.ToBoolean(x.Substring("InvokeSkill=".Length));
+                        pInvokeSkill = Convert.ToBoolean(line.Substring("InvokeSkill=".Length));
                     }
-                    else if (x.StartsWith("SkillCategory="))
+                    else if (line.StartsWith("SkillCategory="))
                     {
-                        pSkillCategory = x.Substring("SkillCategory=".Length);
+                        pSkillCategory = line.Substring("SkillCategory=".Length);
                     }
-                    else if (x.StartsWith("SkillName="))
+                    else if (line.StartsWith("SkillName="))
                     {
-                        pSkillName = x.Substring("SkillName=".Length);
+                        pSkillName = line.Substring("SkillName=".Length);
                     }
-                    else if (x.StartsWith("HalfMana="))
+                    else if (line.StartsWith("HalfMana="))
                     {
-                        pHalfMana = Convert.ToBoolean(x.Substring("HalfMana=".Length));
+                        pHalfMana = Convert.ToBoolean(line.Substring("HalfMana=".Length));
                     }
-                    else if (x.StartsWith("IncreasedInvasion="))
+                    else if (line.StartsWith("IncreasedInvasion="))
                     {
-                        pIncreasedInvasion = Convert.ToBoolean(x.Substring("IncreasedInvasion=".Length));
+                        pIncreasedInvasion = Convert.ToBoolean(line.Substring("IncreasedInvasion=".Length));
                     }
-                    else if (x.StartsWith("PreventCriticalHits="))
+                    else if (line.StartsWith("PreventCriticalHits="))
                     {
-                        pPreventCriticalHits = Convert.ToBoolean(x.Substring("PreventCriticalHits=".Length));
+                        pPreventCriticalHits = Convert.ToBoolean(line.Substring("PreventCriticalHits=".Length));
                     }
                     //
                     // Stat modifiers
                     //
-                    else if (x.StartsWith("Health="))
+                    else if (line.StartsWith("Health="))
                     {
-                        pHealth = Convert.ToInt16(x.Substring("Health=".Length));
+                        pHealth = Convert.ToInt16(line.Substring("Health=".Length));
                     }
-                    else if (x.StartsWith("HealthModifier="))
+                    else if (line.StartsWith("HealthModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pHealthModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pHealthModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -248,33 +248,33 @@ namespace SELSARIA.PC.Objects
                             pHealthModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Mana="))
+                    else if (line.StartsWith("Mana="))
                     {
-                        pMana = Convert.ToInt16(x.Substring("Mana=".Length));
+                        pMana = Convert.ToInt16(line.Substring("Mana=".Length));
                     }
-                    else if (x.StartsWith("ManaModifier="))
+                    else if (line.StartsWith("ManaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pManaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pManaModifier = E_STATMODIFIER.REMOVE;
                         }
                         else { pManaModifier = E_STATMODIFIER.SET; }
                     }
-                    else if (x.StartsWith("Stamina="))
+                    else if (line.StartsWith("Stamina="))
                     {
-                        pStamina = Convert.ToInt16(x.Substring("Stamina=".Length));
+                        pStamina = Convert.ToInt16(line.Substring("Stamina=".Length));
                     }
-                    else if (x.StartsWith("StaminaModifier="))
+                    else if (line.StartsWith("StaminaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pStaminaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pStaminaModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -283,17 +283,17 @@ namespace SELSARIA.PC.Objects
                             pStaminaModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Strength="))
+                    else if (line.StartsWith("Strength="))
                     {
-                        pStrength = Convert.ToInt16(x.Substring("Strength=".Length));
+                        pStrength = Convert.ToInt16(line.Substring("Strength=".Length));
                     }
-                    else if (x.StartsWith("StrengthModifier="))
+                    else if (line.StartsWith("StrengthModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pStrengthModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pStrengthModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -302,17 +302,17 @@ namespace SELSARIA.PC.Objects
                             pStrengthModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Defense="))
+                    else if (line.StartsWith("Defense="))
                     {
-                        pDefense = Convert.ToInt16(x.Substring("Defense=".Length));
+                        pDefense = Convert.ToInt16(line.Substring("Defense=".Length));
                     }
-                    else if (x.StartsWith("DefenseModifier="))
+                    else if (line.StartsWith("DefenseModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pDefenseModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pDefenseModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -321,17 +321,17 @@ namespace SELSARIA.PC.Objects
                             pDefenseModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Dexterity="))
+                    else if (line.StartsWith("Dexterity="))
                     {
-                        pDexterity = Convert.ToInt16(x.Substring("Dexterity=".Length));
+                        pDexterity = Convert.ToInt16(line.Substring("Dexterity=".Length));
                     }
-                    else if (x.StartsWith("DexterityModifier="))
+                    else if (line.StartsWith("DexterityModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pDexterityModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pDexterityModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -340,17 +340,17 @@ namespace SELSARIA.PC.Objects
                             pDexterityModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Intelligence="))
+                    else if (line.StartsWith("Intelligence="))
                     {
-                        pIntelligence = Convert.ToInt16(x.Substring("Intelligence=".Length));
+                        pIntelligence = Convert.ToInt16(line.Substring("Intelligence=".Length));
                     }
-                    else if (x.StartsWith("IntelligenceModifier="))
+                    else if (line.StartsWith("IntelligenceModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pIntelligenceModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pIntelligenceModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -359,17 +359,17 @@ namespace SELSARIA.PC.Objects
                             pIntelligenceModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Speed="))
+                    else if (line.StartsWith("Speed="))
                     {
-                        pSpeed = Convert.ToInt16(x.Substring("Speed=".Length));
+                        pSpeed = Convert.ToInt16(line.Substring("Speed=".Length));
                     }
-                    else if (x.StartsWith("SpeedModifier="))
+                    else if (line.StartsWith("SpeedModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pSpeedModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pSpeedModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -378,17 +378,17 @@ namespace SELSARIA.PC.Objects
                             pSpeedModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Wisdom="))
+                    else if (line.StartsWith("Wisdom="))
                     {
-                        pWisdom = Convert.ToInt16(x.Substring("Wisdom=".Length));
+                        pWisdom = Convert.ToInt16(line.Substring("Wisdom=".Length));
                     }
-                    else if (x.StartsWith("WisdomModifier="))
+                    else if (line.StartsWith("WisdomModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pWisdomModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pWisdomModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -397,17 +397,17 @@ namespace SELSARIA.PC.Objects
                             pWisdomModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Charisma="))
+                    else if (line.StartsWith("Charisma="))
                     {
-                        pCharisma = Convert.ToInt16(x.Substring("Charisma=".Length));
+                        pCharisma = Convert.ToInt16(line.Substring("Charisma=".Length));
                     }
-                    else if (x.StartsWith("CharismaModifier="))
+                    else if (line.StartsWith("CharismaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pCharismaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pCharismaModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -419,28 +419,28 @@ namespace SELSARIA.PC.Objects
                     //
                     // Load Attributes
                     //
-                    else if (x.StartsWith("Attribute="))
+                    else if (line.StartsWith("Attribute="))
                     {
-                        pAttributes.Add(x.Substring("Attribute=".Length));
+                        pAttributes.Add(line.Substring("Attribute=".Length));
                     }
                     //
                     // Load Conditions
                     //
-                    else if (x.StartsWith("Condition="))
+                    else if (line.StartsWith("Condition="))
                     {
-                        pConditions.Add(x.Substring("Condition=".Length));
+                        pConditions.Add(line.Substring("Condition=".Length));
                     }
-                    else if (x.StartsWith("InflictCondition="))
+                    else if (line.StartsWith("InflictCondition="))
                     {
-                        pConditionInflict = Convert.ToBoolean(x.Substring("InflictCondition=".Length));
+                        pConditionInflict = Convert.ToBoolean(line.Substring("InflictCondition=".Length));
                     }
-                    else if (x.StartsWith("ResistCondition="))
+                    else if (line.StartsWith("ResistCondition="))
                     {
-                        pConditionResist = Convert.ToBoolean(x.Substring("ResistCondition=".Length));
+                        pConditionResist = Convert.ToBoolean(line.Substring("ResistCondition=".Length));
                     }
-                    else if (x.StartsWith("ConditionResistanceAmount="))
+                    else if (line.StartsWith("ConditionResistanceAmount="))
                     {
-                        pConditionResistance = Convert.ToInt16(x.Substring("ConditionResistanceAmount=".Length));
+                        pConditionResistance = Convert.ToInt16(line.Substring("ConditionResistanceAmount=".Length));
                     }
 
                 }

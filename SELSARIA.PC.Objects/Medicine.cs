@@ -71,18 +71,18 @@ namespace SELSARIA.PC.Objects
                 //
                 // Save the medicine stuff now
                 //
-                FileSystem e = new FileSystem();
-                foreach (String x in pConditions)
+                FileSystem fileSystem = new FileSystem();
+                foreach (String condition in pConditions)
 	            {
-                    e.AddEntry("Condition=" + x);
+                    fileSystem.AddEntry("Condition=" + condition);
 	            }
-                e.AddEntry("ConditionInflict=" + pConditionInflict);
-                e.AddEntry("ConditionRemove=" + pConditionRemove);
-                e.AddEntry("NumberOfUses=" + pNumberOfuses);
-                e.AddEntry("Targets=" + pTargets);
-                e.AddEntry("OnlyDeadCharacters=" + pIsOnlyDeadCharacters);
-                e.AddEntry("UseableLocations=" + pUseableLocations);
-                e.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
+                fileSystem.AddEntry("ConditionInflict=" + pConditionInflict);
+                fileSystem.AddEntry("ConditionRemove=" + pConditionRemove);
+                fileSystem.AddEntry("NumberOfUses=" + pNumberOfuses);
+                fileSystem.AddEntry("Targets=" + pTargets);
+                fileSystem.AddEntry("OnlyDeadCharacters=" + pIsOnlyDeadCharacters);
+                fileSystem.AddEntry("UseableLocations=" + pUseableLocations);
+                fileSystem.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
             }
             catch (Exception)
             {
@@ -97,60 +97,60 @@ namespace SELSARIA.PC.Objects
                 projectPath = projectPath + "\\";
             }
 
-            FileSystem e = new FileSystem();
-            e.loadFile(projectPath + "Medicine\\" + filename);
+            FileSystem fileSystem = new FileSystem();
+            fileSystem.loadFile(projectPath + "Medicine\\" + filename);
 
-            foreach (String x in e.getEntries)
+            foreach (String line in fileSystem.getEntries)
             {
                     //
                     // Load the Item Name
                     //
-                    if (x.StartsWith("Name="))
+                    if (line.StartsWith("Name="))
                     {
-                        pName = x.Substring("Name=".Length);
+                        pName = line.Substring("Name=".Length);
                     }
                     //
                     // Load the Item Filename used by the game engine
                     //
-                    else if (x.StartsWith("Filename="))
+                    else if (line.StartsWith("Filename="))
                     {
-                        pFilename = x.Substring("Filename=".Length);
+                        pFilename = line.Substring("Filename=".Length);
                     }
-                    else if (x.StartsWith("Cost="))
+                    else if (line.StartsWith("Cost="))
                     {
-                        pCost = Convert.ToInt16(x.Substring("Cost=".Length));
+                        pCost = Convert.ToInt16(line.Substring("Cost=".Length));
                     }
-                    else if (x.StartsWith("Category="))
+                    else if (line.StartsWith("Category="))
                     {
-                        pCategory = x.Substring("Category=".Length);
+                        pCategory = line.Substring("Category=".Length);
                     }
-                    else if (x.StartsWith("ResellValue="))
+                    else if (line.StartsWith("ResellValue="))
                     {
-                        pResell = Convert.ToInt16(x.Substring("ResellValue=".Length));
+                        pResell = Convert.ToInt16(line.Substring("ResellValue=".Length));
                     }
-                    else if (x.StartsWith("Description="))
+                    else if (line.StartsWith("Description="))
                     {
-                        pDescription = x.Substring("Description=".Length);
+                        pDescription = line.Substring("Description=".Length);
                     }
-                    else if (x.StartsWith("RoomDescription="))
+                    else if (line.StartsWith("RoomDescription="))
                     {
-                        pRoomDescription = x.Substring("RoomDescription=".Length);
+                        pRoomDescription = line.Substring("RoomDescription=".Length);
                     }
 
                     //
                     // Stat modifiers
                     //
-                    else if (x.StartsWith("Health="))
+                    else if (line.StartsWith("Health="))
                     {
-                        pHealth = Convert.ToInt16(x.Substring("Health=".Length));
+                        pHealth = Convert.ToInt16(line.Substring("Health=".Length));
                     }
-                    else if (x.StartsWith("HealthModifier="))
+                    else if (line.StartsWith("HealthModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pHealthModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pHealthModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -159,33 +159,33 @@ namespace SELSARIA.PC.Objects
                             pHealthModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Mana="))
+                    else if (line.StartsWith("Mana="))
                     {
-                        pMana = Convert.ToInt16(x.Substring("Mana=".Length));
+                        pMana = Convert.ToInt16(line.Substring("Mana=".Length));
                     }
-                    else if (x.StartsWith("ManaModifier="))
+                    else if (line.StartsWith("ManaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pManaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pManaModifier = E_STATMODIFIER.REMOVE;
                         }
                         else { pManaModifier = E_STATMODIFIER.SET; }
                     }
-                    else if (x.StartsWith("Stamina="))
+                    else if (line.StartsWith("Stamina="))
                     {
-                        pStamina = Convert.ToInt16(x.Substring("Stamina=".Length));
+                        pStamina = Convert.ToInt16(line.Substring("Stamina=".Length));
                     }
-                    else if (x.StartsWith("StaminaModifier="))
+                    else if (line.StartsWith("StaminaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pStaminaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pStaminaModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -194,17 +194,17 @@ namespace SELSARIA.PC.Objects
                             pStaminaModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Strength="))
+                    else if (line.StartsWith("Strength="))
                     {
-                        pStrength = Convert.ToInt16(x.Substring("Strength=".Length));
+                        pStrength = Convert.ToInt16(line.Substring("Strength=".Length));
                     }
-                    else if (x.StartsWith("StrengthModifier="))
+                    else if (line.StartsWith("StrengthModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pStrengthModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pStrengthModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -213,17 +213,17 @@ namespace SELSARIA.PC.Objects
                             pStrengthModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Defense="))
+                    else if (line.StartsWith("Defense="))
                     {
-                        pDefense = Convert.ToInt16(x.Substring("Defense=".Length));
+                        pDefense = Convert.ToInt16(line.Substring("Defense=".Length));
                     }
-                    else if (x.StartsWith("DefenseModifier="))
+                    else if (line.StartsWith("DefenseModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pDefenseModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pDefenseModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -232,17 +232,17 @@ namespace SELSARIA.PC.Objects
                             pDefenseModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Dexterity="))
+                    else if (line.StartsWith("Dexterity="))
                     {
-                        pDexterity = Convert.ToInt16(x.Substring("Dexterity=".Length));
+                        pDexterity = Convert.ToInt16(line.Substring("Dexterity=".Length));
                     }
-                    else if (x.StartsWith("DexterityModifier="))
+                    else if (line.StartsWith("DexterityModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pDexterityModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pDexterityModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -251,17 +251,17 @@ namespace SELSARIA.PC.Objects
                             pDexterityModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Intelligence="))
+                    else if (line.StartsWith("Intelligence="))
                     {
-                        pIntelligence = Convert.ToInt16(x.Substring("Intelligence=".Length));
+                        pIntelligence = Convert.ToInt16(line.Substring("Intelligence=".Length));
                     }
-                    else if (x.StartsWith("IntelligenceModifier="))
+                    else if (line.StartsWith("IntelligenceModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pIntelligenceModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pIntelligenceModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -270,17 +270,17 @@ namespace SELSARIA.PC.Objects
                             pIntelligenceModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Speed="))
+                    else if (line.StartsWith("Speed="))
                     {
-                        pSpeed = Convert.ToInt16(x.Substring("Speed=".Length));
+                        pSpeed = Convert.ToInt16(line.Substring("Speed=".Length));
                     }
-                    else if (x.StartsWith("SpeedModifier="))
+                    else if (line.StartsWith("SpeedModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pSpeedModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pSpeedModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -289,17 +289,17 @@ namespace SELSARIA.PC.Objects
                             pSpeedModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Wisdom="))
+                    else if (line.StartsWith("Wisdom="))
                     {
-                        pWisdom = Convert.ToInt16(x.Substring("Wisdom=".Length));
+                        pWisdom = Convert.ToInt16(line.Substring("Wisdom=".Length));
                     }
-                    else if (x.StartsWith("WisdomModifier="))
+                    else if (line.StartsWith("WisdomModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pWisdomModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pWisdomModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -308,17 +308,17 @@ namespace SELSARIA.PC.Objects
                             pWisdomModifier = E_STATMODIFIER.SET;
                         }
                     }
-                    else if (x.StartsWith("Charisma="))
+                    else if (line.StartsWith("Charisma="))
                     {
-                        pCharisma = Convert.ToInt16(x.Substring("Charisma=".Length));
+                        pCharisma = Convert.ToInt16(line.Substring("Charisma=".Length));
                     }
-                    else if (x.StartsWith("CharismaModifier="))
+                    else if (line.StartsWith("CharismaModifier="))
                     {
-                        if (x.EndsWith("ADD"))
+                        if (line.EndsWith("ADD"))
                         {
                             pCharismaModifier = E_STATMODIFIER.ADD;
                         }
-                        else if (x.EndsWith("REMOVE"))
+                        else if (line.EndsWith("REMOVE"))
                         {
                             pCharismaModifier = E_STATMODIFIER.REMOVE;
                         }
@@ -330,36 +330,36 @@ namespace SELSARIA.PC.Objects
                     //
                     // Load Conditions
                     //
-                    else if (x.StartsWith("Condition="))
+                    else if (line.StartsWith("Condition="))
                     {
-                        pConditions.Add(x.Substring("Condition=".Length));
+                        pConditions.Add(line.Substring("Condition=".Length));
                     }
-                    else if (x.StartsWith("ConditionInflict="))
+                    else if (line.StartsWith("ConditionInflict="))
                     {
-                        pConditionInflict = Convert.ToBoolean(x.Substring("ConditionInflict=".Length));
+                        pConditionInflict = Convert.ToBoolean(line.Substring("ConditionInflict=".Length));
                     }
-                    else if (x.StartsWith("ConditionRemove="))
+                    else if (line.StartsWith("ConditionRemove="))
                     {
-                        pConditionRemove = Convert.ToBoolean(x.Substring("ConditionRemove=".Length));
+                        pConditionRemove = Convert.ToBoolean(line.Substring("ConditionRemove=".Length));
                     }
                     //
                     // Load Medicine Stuff
                     //
-                    else if (x.StartsWith("NumberOfUses="))
+                    else if (line.StartsWith("NumberOfUses="))
                     {
-                        pNumberOfuses = Convert.ToInt16(x.Substring("NumberOfUses=".Length));
+                        pNumberOfuses = Convert.ToInt16(line.Substring("NumberOfUses=".Length));
                     }
-                    else if (x.StartsWith("Targets="))
+                    else if (line.StartsWith("Targets="))
                     {
-                        pTargets = x.Substring("Targets=".Length);
+                        pTargets = line.Substring("Targets=".Length);
                     }
-                    else if (x.StartsWith("OnlyDeadCharacters="))
+                    else if (line.StartsWith("OnlyDeadCharacters="))
                     {
-                        pIsOnlyDeadCharacters = Convert.ToBoolean(x.Substring("OnlyDeadCharacters=".Length));
+                        pIsOnlyDeadCharacters = Convert.ToBoolean(line.Substring("OnlyDeadCharacters=".Length));
                     }
-                    else if (x.StartsWith("UseableLocations="))
+                    else if (line.StartsWith("UseableLocations="))
                     {
-                        pUseableLocations = x.Substring("UseableLocations=".Length);
+                        pUseableLocations = line.Substring("UseableLocations=".Length);
                     }
             }
             return true;

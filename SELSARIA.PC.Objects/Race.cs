@@ -22,12 +22,12 @@ namespace SELSARIA.PC.Objects
                 projectPath = projectPath + "\\";
             }
             base.Save(projectPath);
-            FileSystem f = new FileSystem();
-            foreach (CharacterClass c in AssignedClass)
+            FileSystem fileSystem = new FileSystem();
+            foreach (CharacterClass characterClass in AssignedClass)
             {
-                f.AddEntry("AssignedClass=" + c.Filename);
+                fileSystem.AddEntry("AssignedClass=" + characterClass.Filename);
             }
-            f.appendFile(projectPath + pItemType + "\\" + pFilename);
+            fileSystem.appendFile(projectPath + pItemType + "\\" + pFilename);
 
         }
 
@@ -41,59 +41,59 @@ namespace SELSARIA.PC.Objects
             {
                 return false;
             }
-            FileSystem f = new FileSystem();
-            f.loadFile(projectPath + "Races\\" + filename);
-            foreach (string c in f.getEntries)
+            FileSystem fileSystem = new FileSystem();
+            fileSystem.loadFile(projectPath + "Races\\" + filename);
+            foreach (string line in fileSystem.getEntries)
             {
-                if (c.StartsWith("Name="))
+                if (line.StartsWith("Name="))
                 {
-                    this.pName = c.Substring("Name=".Length);
+                    this.pName = line.Substring("Name=".Length);
                 }
-                else if (c.StartsWith("Filename="))
+                else if (line.StartsWith("Filename="))
                 {
-                    this.pFilename = c.Substring("Filename=".Length);
+                    this.pFilename = line.Substring("Filename=".Length);
                 }
-                else if (c.StartsWith("Description="))
+                else if (line.StartsWith("Description="))
                 {
-                    this.pDescription = c.Substring("Description=".Length);
+                    this.pDescription = line.Substring("Description=".Length);
                 }
-                else if (c.StartsWith("Strength="))
+                else if (line.StartsWith("Strength="))
                 {
-                    this.pStrength = Convert.ToInt16(c.Substring("Strength=".Length));
+                    this.pStrength = Convert.ToInt16(line.Substring("Strength=".Length));
                 }
-                else if (c.StartsWith("Defense="))
+                else if (line.StartsWith("Defense="))
                 {
-                    this.pDefense = Convert.ToInt16(c.Substring("Defense=".Length));
+                    this.pDefense = Convert.ToInt16(line.Substring("Defense=".Length));
                 }
-                else if (c.StartsWith("Speed="))
+                else if (line.StartsWith("Speed="))
                 {
-                    this.pSpeed = Convert.ToInt16(c.Substring("Speed=".Length));
+                    this.pSpeed = Convert.ToInt16(line.Substring("Speed=".Length));
                 }
-                else if (c.StartsWith("Stamina="))
+                else if (line.StartsWith("Stamina="))
                 {
-                    this.pStamina = Convert.ToInt16(c.Substring("Stamina=".Length));
+                    this.pStamina = Convert.ToInt16(line.Substring("Stamina=".Length));
                 }
-                else if (c.StartsWith("Dexterity="))
+                else if (line.StartsWith("Dexterity="))
                 {
-                    this.pDexterity = Convert.ToInt16(c.Substring("Dexterity=".Length));
+                    this.pDexterity = Convert.ToInt16(line.Substring("Dexterity=".Length));
                 }
-                else if (c.StartsWith("Intelligence="))
+                else if (line.StartsWith("Intelligence="))
                 {
-                    this.pIntelligence = Convert.ToInt16(c.Substring("Intelligence=".Length));
+                    this.pIntelligence = Convert.ToInt16(line.Substring("Intelligence=".Length));
                 }
-                else if (c.StartsWith("Wisdom="))
+                else if (line.StartsWith("Wisdom="))
                 {
-                    this.pWisdom = Convert.ToInt16(c.Substring("Wisdom=".Length));
+                    this.pWisdom = Convert.ToInt16(line.Substring("Wisdom=".Length));
                 }
-                else if (c.StartsWith("Charisma="))
+                else if (line.StartsWith("Charisma="))
                 {
-                    this.pCharisma = Convert.ToInt16(c.Substring("Charisma=".Length));
+                    this.pCharisma = Convert.ToInt16(line.Substring("Charisma=".Length));
                 }
-                else if (c.StartsWith("AssignedClass="))
+                else if (line.StartsWith("AssignedClass="))
                 {
-                    CharacterClass cc = new CharacterClass();
-                    cc.Load(projectPath, c.Substring("AssignedClass=".Length));
-                    this.pAssignedClass.Add(cc);
+                    CharacterClass characterClass = new CharacterClass();
+                    characterClass.Load(projectPath, line.Substring("AssignedClass=".Length));
+                    this.pAssignedClass.Add(characterClass);
                 }
             }
             return true;

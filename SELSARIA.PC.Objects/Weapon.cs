@@ -146,34 +146,34 @@ namespace SELSARIA.PC.Objects
                 projectPath = projectPath + "\\";
             }
             base.Save(projectPath);
-            FileSystem f = new FileSystem();
-            f.AddEntry("NumberOfHands=" + pNumberOfHands);
+            FileSystem fileSystem = new FileSystem();
+            fileSystem.AddEntry("NumberOfHands=" + pNumberOfHands);
             if (pInvokeSkill == true)
             {
-                f.AddEntry("InvokeSkill=" + pInvokeSkill);
-                f.AddEntry("SkillCategory=" + pSkillCategory);
-                f.AddEntry("SkillName=" + pSkillName);
+                fileSystem.AddEntry("InvokeSkill=" + pInvokeSkill);
+                fileSystem.AddEntry("SkillCategory=" + pSkillCategory);
+                fileSystem.AddEntry("SkillName=" + pSkillName);
             }
-            f.AddEntry("AttackAllEnemies=" + pAttackAllEnemies);
-            f.AddEntry("AttackFirst=" + pAttackFirst);
-            f.AddEntry("AttackTwice=" + pAttackTwice);
-            foreach (string a in pAttributes)
+            fileSystem.AddEntry("AttackAllEnemies=" + pAttackAllEnemies);
+            fileSystem.AddEntry("AttackFirst=" + pAttackFirst);
+            fileSystem.AddEntry("AttackTwice=" + pAttackTwice);
+            foreach (string attribute in pAttributes)
             {
-                f.AddEntry("Attribute=" + a);
+                fileSystem.AddEntry("Attribute=" + attribute);
             }
-            foreach (string c in pConditions)
+            foreach (string condition in pConditions)
             {
-                f.AddEntry("Condition=" + c);
+                fileSystem.AddEntry("Condition=" + condition);
             }
-            f.AddEntry("InflictCondition=" + pInflictCondition);
-            f.AddEntry("RemoveCondition=" + pRemoveCondition);
-            f.AddEntry("Effectiveness=" + pEffectiveness);
-            f.AddEntry("ManaUsed=" + pManaUsed);
-            f.AddEntry("HitPercentage=" + pHitPercentage);
-            f.AddEntry("CriticalBonus=" + pCriticalBonus);
-            f.AddEntry("RequiredLevel=" + pRequiredLevel);
+            fileSystem.AddEntry("InflictCondition=" + pInflictCondition);
+            fileSystem.AddEntry("RemoveCondition=" + pRemoveCondition);
+            fileSystem.AddEntry("Effectiveness=" + pEffectiveness);
+            fileSystem.AddEntry("ManaUsed=" + pManaUsed);
+            fileSystem.AddEntry("HitPercentage=" + pHitPercentage);
+            fileSystem.AddEntry("CriticalBonus=" + pCriticalBonus);
+            fileSystem.AddEntry("RequiredLevel=" + pRequiredLevel);
             //Save item filesystem
-            f.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
+            fileSystem.appendFile(projectPath + pItemType + "\\" + pCategory + "\\" + pFilename);
         }
 
         public void Load(string projectPath, string filename)
@@ -182,53 +182,53 @@ namespace SELSARIA.PC.Objects
             {
                 projectPath = projectPath + "\\";
             }
-            FileSystem f = new FileSystem();
-            f.loadFile(projectPath + "Weapons\\" + filename);
-            foreach (string a in f.getEntries)
+            FileSystem fileSystem = new FileSystem();
+            fileSystem.loadFile(projectPath + "Weapons\\" + filename);
+            foreach (string line in fileSystem.getEntries)
             {
-                if (a.StartsWith("Name="))
+                if (line.StartsWith("Name="))
                 {
-                    this.Name = a.Substring("Name=".Length);
+                    this.Name = line.Substring("Name=".Length);
                 }
-                else if (a.StartsWith("Filename="))
+                else if (line.StartsWith("Filename="))
                 {
-                    this.Filename = a.Substring("Filename=".Length);
+                    this.Filename = line.Substring("Filename=".Length);
                 }
-                else if (a.StartsWith("ItemType="))
+                else if (line.StartsWith("ItemType="))
                 {
-                    this.ItemType = a.Substring("ItemType=".Length);
+                    this.ItemType = line.Substring("ItemType=".Length);
                 }
-                else if (a.StartsWith("Description="))
+                else if (line.StartsWith("Description="))
                 {
-                    this.Description = a.Substring("Description=".Length);
+                    this.Description = line.Substring("Description=".Length);
                 }
-                else if (a.StartsWith("RoomDescription="))
+                else if (line.StartsWith("RoomDescription="))
                 {
-                    this.RoomDescription = a.Substring("RoomDescription=".Length);
+                    this.RoomDescription = line.Substring("RoomDescription=".Length);
                 }
-                else if (a.StartsWith("Category="))
+                else if (line.StartsWith("Category="))
                 {
-                    this.Category = a.Substring("Category=".Length);
+                    this.Category = line.Substring("Category=".Length);
                 }
-                else if (a.StartsWith("Cost="))
+                else if (line.StartsWith("Cost="))
                 {
-                    this.Cost = Convert.ToInt16(a.Substring("Cost=".Length));
+                    this.Cost = Convert.ToInt16(line.Substring("Cost=".Length));
                 }
-                else if (a.StartsWith("ResellValue="))
+                else if (line.StartsWith("ResellValue="))
                 {
-                    this.ResellValue = Convert.ToInt16(a.Substring("Resellvalue=".Length));
+                    this.ResellValue = Convert.ToInt16(line.Substring("Resellvalue=".Length));
                 }
-                else if (a.StartsWith("Health="))
+                else if (line.StartsWith("Health="))
                 {
-                    this.pHealth = Convert.ToInt16(a.Substring("Health=".Length));
+                    this.pHealth = Convert.ToInt16(line.Substring("Health=".Length));
                 }
-                else if (a.StartsWith("HealthModifier="))
+                else if (line.StartsWith("HealthModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pHealthModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pHealthModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -237,17 +237,17 @@ namespace SELSARIA.PC.Objects
                         this.pHealthModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Mana="))
+                else if (line.StartsWith("Mana="))
                 {
-                    this.pMana = Convert.ToInt16(a.Substring("Mana=".Length));
+                    this.pMana = Convert.ToInt16(line.Substring("Mana=".Length));
                 }
-                else if (a.StartsWith("ManaModifier="))
+                else if (line.StartsWith("ManaModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pManaModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pManaModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -256,17 +256,17 @@ namespace SELSARIA.PC.Objects
                         this.pManaModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Defense="))
+                else if (line.StartsWith("Defense="))
                 {
-                    this.pDefense = Convert.ToInt16(a.Substring("Defense=".Length));
+                    this.pDefense = Convert.ToInt16(line.Substring("Defense=".Length));
                 }
-                else if (a.StartsWith("DefenseModifier="))
+                else if (line.StartsWith("DefenseModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pDefenseModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pDefenseModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -276,17 +276,17 @@ namespace SELSARIA.PC.Objects
                     }
 
                 }
-                else if (a.StartsWith("Stamina="))
+                else if (line.StartsWith("Stamina="))
                 {
-                    this.pStamina = Convert.ToInt16(a.Substring("Stamina=".Length));
+                    this.pStamina = Convert.ToInt16(line.Substring("Stamina=".Length));
                 }
-                else if (a.StartsWith("StaminaModifier="))
+                else if (line.StartsWith("StaminaModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pStaminaModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pStaminaModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -295,17 +295,17 @@ namespace SELSARIA.PC.Objects
                         this.pStaminaModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Strength="))
+                else if (line.StartsWith("Strength="))
                 {
-                    this.pStrength = Convert.ToInt16(a.Substring("Strength=".Length));
+                    this.pStrength = Convert.ToInt16(line.Substring("Strength=".Length));
                 }
-                else if (a.StartsWith("StrengthModifier="))
+                else if (line.StartsWith("StrengthModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pStrengthModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pStrengthModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -314,17 +314,17 @@ namespace SELSARIA.PC.Objects
                         this.pStrengthModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Dexterity="))
+                else if (line.StartsWith("Dexterity="))
                 {
-                    this.pDexterity = Convert.ToInt16(a.Substring("Dexterity=".Length));
+                    this.pDexterity = Convert.ToInt16(line.Substring("Dexterity=".Length));
                 }
-                else if (a.StartsWith("DexterityModifier="))
+                else if (line.StartsWith("DexterityModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pDexterityModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pDexterityModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -333,17 +333,17 @@ namespace SELSARIA.PC.Objects
                         this.pDexterityModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Intelligence="))
+                else if (line.StartsWith("Intelligence="))
                 {
-                    this.pIntelligence = Convert.ToInt16(a.Substring("Intelligence=".Length));
+                    this.pIntelligence = Convert.ToInt16(line.Substring("Intelligence=".Length));
                 }
-                else if (a.StartsWith("IntelligenceModifier="))
+                else if (line.StartsWith("IntelligenceModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pIntelligenceModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pIntelligenceModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -352,17 +352,17 @@ namespace SELSARIA.PC.Objects
                         this.pIntelligenceModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Speed="))
+                else if (line.StartsWith("Speed="))
                 {
-                    this.pSpeed = Convert.ToInt16(a.Substring("Speed=".Length));
+                    this.pSpeed = Convert.ToInt16(line.Substring("Speed=".Length));
                 }
-                else if (a.StartsWith("SpeedModifier="))
+                else if (line.StartsWith("SpeedModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pSpeedModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pSpeedModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -371,17 +371,17 @@ namespace SELSARIA.PC.Objects
                         this.pSpeedModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Wisdom="))
+                else if (line.StartsWith("Wisdom="))
                 {
-                    this.pWisdom = Convert.ToInt16(a.Substring("Wisdom=".Length));
+                    this.pWisdom = Convert.ToInt16(line.Substring("Wisdom=".Length));
                 }
-                else if (a.StartsWith("WisdomModifier="))
+                else if (line.StartsWith("WisdomModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pWisdomModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pWisdomModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -390,17 +390,17 @@ namespace SELSARIA.PC.Objects
                         this.pWisdomModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("Charisma="))
+                else if (line.StartsWith("Charisma="))
                 {
-                    this.pCharisma = Convert.ToInt16(a.Substring("Charisma=".Length));
+                    this.pCharisma = Convert.ToInt16(line.Substring("Charisma=".Length));
                 }
-                else if (a.StartsWith("CharismaModifier="))
+                else if (line.StartsWith("CharismaModifier="))
                 {
-                    if (a.EndsWith("ADD"))
+                    if (line.EndsWith("ADD"))
                     {
                         this.pCharismaModifier = E_STATMODIFIER.ADD;
                     }
-                    else if (a.EndsWith("REMOVE"))
+                    else if (line.EndsWith("REMOVE"))
                     {
                         this.pCharismaModifier = E_STATMODIFIER.REMOVE;
                     }
@@ -409,69 +409,69 @@ namespace SELSARIA.PC.Objects
                         this.pCharismaModifier = E_STATMODIFIER.SET;
                     }
                 }
-                else if (a.StartsWith("NumberOfHands="))
+                else if (line.StartsWith("NumberOfHands="))
                 {
-                    this.pNumberOfHands = a.Substring("NumberOfHands=".Length);
+                    this.pNumberOfHands = line.Substring("NumberOfHands=".Length);
                 }
-                else if (a.StartsWith("InvokeSkill="))
+                else if (line.StartsWith("InvokeSkill="))
                 {
-                    this.pInvokeSkill = Convert.ToBoolean(a.Substring("InvokeSkill=".Length));
+                    this.pInvokeSkill = Convert.ToBoolean(line.Substring("InvokeSkill=".Length));
                 }
-                else if (a.StartsWith("SkillCategory="))
+                else if (line.StartsWith("SkillCategory="))
                 {
-                    this.pSkillCategory = a.Substring("SkillCategory=".Length);
+                    this.pSkillCategory = line.Substring("SkillCategory=".Length);
                 }
-                else if (a.StartsWith("SkillName="))
+                else if (line.StartsWith("SkillName="))
                 {
-                    this.pSkillName = a.Substring("SkillName=".Length);
+                    this.pSkillName = line.Substring("SkillName=".Length);
                 }
-                else if (a.StartsWith("AttackAllEnemies="))
+                else if (line.StartsWith("AttackAllEnemies="))
                 {
-                    this.pAttackAllEnemies = Convert.ToBoolean(a.Substring("AttackAllEnemies=".Length));
+                    this.pAttackAllEnemies = Convert.ToBoolean(line.Substring("AttackAllEnemies=".Length));
                 }
-                else if (a.StartsWith("AttackFirst="))
+                else if (line.StartsWith("AttackFirst="))
                 {
-                    this.pAttackFirst = Convert.ToBoolean(a.Substring("AttackFirst=".Length));
+                    this.pAttackFirst = Convert.ToBoolean(line.Substring("AttackFirst=".Length));
                 }
-                else if (a.StartsWith("AttackTwice="))
+                else if (line.StartsWith("AttackTwice="))
                 {
-                    this.pAttackTwice = Convert.ToBoolean(a.Substring("AttackTwice=".Length));
+                    this.pAttackTwice = Convert.ToBoolean(line.Substring("AttackTwice=".Length));
                 }
-                else if (a.StartsWith("Condition="))
+                else if (line.StartsWith("Condition="))
                 {
-                    this.pConditions.Add(a.Substring("Condition=".Length));
+                    this.pConditions.Add(line.Substring("Condition=".Length));
                 }
-                else if (a.StartsWith("Attribute="))
+                else if (line.StartsWith("Attribute="))
                 {
-                    this.pAttributes.Add(a.Substring("Attribute=".Length));
+                    this.pAttributes.Add(line.Substring("Attribute=".Length));
                 }
-                else if (a.StartsWith("InflictCondition="))
+                else if (line.StartsWith("InflictCondition="))
                 {
-                    this.pInflictCondition = Convert.ToBoolean(a.Substring("InflictCondition=".Length));
+                    this.pInflictCondition = Convert.ToBoolean(line.Substring("InflictCondition=".Length));
                 }
-                else if (a.StartsWith("RemoveCondition="))
+                else if (line.StartsWith("RemoveCondition="))
                 {
-                    this.pRemoveCondition = Convert.ToBoolean(a.Substring("RemoveCondition=".Length));
+                    this.pRemoveCondition = Convert.ToBoolean(line.Substring("RemoveCondition=".Length));
                 }
-                else if (a.StartsWith("Effectiveness="))
+                else if (line.StartsWith("Effectiveness="))
                 {
-                    this.pEffectiveness = Convert.ToInt16(a.Substring("Effectiveness=".Length));
+                    this.pEffectiveness = Convert.ToInt16(line.Substring("Effectiveness=".Length));
                 }
-                else if (a.StartsWith("ManaUsed="))
+                else if (line.StartsWith("ManaUsed="))
                 {
-                    this.pManaUsed = Convert.ToInt16(a.Substring("ManaUsed=".Length));
+                    this.pManaUsed = Convert.ToInt16(line.Substring("ManaUsed=".Length));
                 }
-                else if (a.StartsWith("HitPercentage="))
+                else if (line.StartsWith("HitPercentage="))
                 {
-                    this.pHitPercentage = Convert.ToInt16(a.Substring("HitPercentage=".Length));
+                    this.pHitPercentage = Convert.ToInt16(line.Substring("HitPercentage=".Length));
                 }
-                else if (a.StartsWith("CriticalBonus="))
+                else if (line.StartsWith("CriticalBonus="))
                 {
-                    this.pCriticalBonus = Convert.ToInt16(a.Substring("CriticalBonus=".Length));
+                    this.pCriticalBonus = Convert.ToInt16(line.Substring("CriticalBonus=".Length));
                 }
-                else if (a.StartsWith("RequiredLevel="))
+                else if (line.StartsWith("RequiredLevel="))
                 {
-                    this.pRequiredLevel = Convert.ToInt16(a.Substring("RequiredLevel=".Length));
+                    this.pRequiredLevel = Convert.ToInt16(line.Substring("RequiredLevel=".Length));
                 }
             }
         }
