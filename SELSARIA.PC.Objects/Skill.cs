@@ -190,8 +190,8 @@ namespace SELSARIA.PC.Objects
         {
             if (!projectPath.EndsWith(@"\")) { projectPath += @"\"; }
             FileSystem fs = new FileSystem();
-            Attribute _tempattribute = new Attribute();
-            Condition _tempcondition = new Condition();
+            Attribute attribute = new Attribute();
+            Condition condition = new Condition();
             fs.loadFile(projectPath + @"Skills\" + filename);
             foreach (String line in fs.getEntries)
             {
@@ -437,15 +437,15 @@ namespace SELSARIA.PC.Objects
                 }
                 else if (line.StartsWith("Condition="))
                 {
-                    _tempcondition = new Condition();
-                    _tempcondition.Load(projectPath, line.Substring("Condition=".Length));
-                    Conditions.Add(_tempcondition);
+                    condition = new Condition();
+                    condition.Load(projectPath, line.Substring("Condition=".Length));
+                    Conditions.Add(condition);
                 }
                 else if (line.StartsWith("Attribute="))
                 {
-                    _tempattribute = new Attribute();
-                    _tempattribute.Load(projectPath, line.Substring("Attribute=".Length));
-                    Attributes.Add(_tempattribute);
+                    attribute = new Attribute();
+                    attribute.Load(projectPath, line.Substring("Attribute=".Length));
+                    Attributes.Add(attribute);
                 }
             }
         } 
