@@ -26,10 +26,10 @@ namespace DordeNix.Editors
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox16 = new System.Windows.Forms.GroupBox();
-            this.btnWeaponEditor_DeleteEquipment = new System.Windows.Forms.Button();
-            this.btnWeaponEditor_SaveEquipment = new System.Windows.Forms.Button();
-            this.btnWeaponEditor_LoadEquipment = new System.Windows.Forms.Button();
-            this.btnWeaponEditor_NewEquipment = new System.Windows.Forms.Button();
+            this.btnWeaponEditor_DeleteWeapon = new System.Windows.Forms.Button();
+            this.btnWeaponEditor_SaveWeapon = new System.Windows.Forms.Button();
+            this.btnWeaponEditor_LoadWeapon = new System.Windows.Forms.Button();
+            this.btnWeaponEditor_NewWeapon = new System.Windows.Forms.Button();
             this.lstWeaponEditor_Weapons = new System.Windows.Forms.ListBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnWeaponEditor_DeleteCategory = new System.Windows.Forms.Button();
@@ -162,10 +162,10 @@ namespace DordeNix.Editors
             // 
             // groupBox16
             // 
-            this.groupBox16.Controls.Add(this.btnWeaponEditor_DeleteEquipment);
-            this.groupBox16.Controls.Add(this.btnWeaponEditor_SaveEquipment);
-            this.groupBox16.Controls.Add(this.btnWeaponEditor_LoadEquipment);
-            this.groupBox16.Controls.Add(this.btnWeaponEditor_NewEquipment);
+            this.groupBox16.Controls.Add(this.btnWeaponEditor_DeleteWeapon);
+            this.groupBox16.Controls.Add(this.btnWeaponEditor_SaveWeapon);
+            this.groupBox16.Controls.Add(this.btnWeaponEditor_LoadWeapon);
+            this.groupBox16.Controls.Add(this.btnWeaponEditor_NewWeapon);
             this.groupBox16.Controls.Add(this.lstWeaponEditor_Weapons);
             this.groupBox16.Location = new System.Drawing.Point(6, 97);
             this.groupBox16.Name = "groupBox16";
@@ -174,45 +174,45 @@ namespace DordeNix.Editors
             this.groupBox16.TabStop = false;
             this.groupBox16.Text = "Available Weapons";
             // 
-            // btnWeaponEditor_DeleteEquipment
+            // btnWeaponEditor_DeleteWeapon
             // 
-            this.btnWeaponEditor_DeleteEquipment.Location = new System.Drawing.Point(91, 190);
-            this.btnWeaponEditor_DeleteEquipment.Name = "btnWeaponEditor_DeleteEquipment";
-            this.btnWeaponEditor_DeleteEquipment.Size = new System.Drawing.Size(71, 23);
-            this.btnWeaponEditor_DeleteEquipment.TabIndex = 7;
-            this.btnWeaponEditor_DeleteEquipment.Text = "Delete";
-            this.btnWeaponEditor_DeleteEquipment.UseVisualStyleBackColor = true;
-            this.btnWeaponEditor_DeleteEquipment.Click += new System.EventHandler(this.btnWeaponEditor_DeleteEquipment_Click);
+            this.btnWeaponEditor_DeleteWeapon.Location = new System.Drawing.Point(91, 190);
+            this.btnWeaponEditor_DeleteWeapon.Name = "btnWeaponEditor_DeleteWeapon";
+            this.btnWeaponEditor_DeleteWeapon.Size = new System.Drawing.Size(71, 23);
+            this.btnWeaponEditor_DeleteWeapon.TabIndex = 7;
+            this.btnWeaponEditor_DeleteWeapon.Text = "Delete";
+            this.btnWeaponEditor_DeleteWeapon.UseVisualStyleBackColor = true;
+            this.btnWeaponEditor_DeleteWeapon.Click += new System.EventHandler(this.btnWeaponEditor_DeleteWeapon_Click);
             // 
-            // btnWeaponEditor_SaveEquipment
+            // btnWeaponEditor_SaveWeapon
             // 
-            this.btnWeaponEditor_SaveEquipment.Location = new System.Drawing.Point(91, 161);
-            this.btnWeaponEditor_SaveEquipment.Name = "btnWeaponEditor_SaveEquipment";
-            this.btnWeaponEditor_SaveEquipment.Size = new System.Drawing.Size(71, 23);
-            this.btnWeaponEditor_SaveEquipment.TabIndex = 6;
-            this.btnWeaponEditor_SaveEquipment.Text = "Save";
-            this.btnWeaponEditor_SaveEquipment.UseVisualStyleBackColor = true;
-            this.btnWeaponEditor_SaveEquipment.Click += new System.EventHandler(this.btnWeaponEditor_SaveEquipment_Click);
+            this.btnWeaponEditor_SaveWeapon.Location = new System.Drawing.Point(91, 161);
+            this.btnWeaponEditor_SaveWeapon.Name = "btnWeaponEditor_SaveWeapon";
+            this.btnWeaponEditor_SaveWeapon.Size = new System.Drawing.Size(71, 23);
+            this.btnWeaponEditor_SaveWeapon.TabIndex = 6;
+            this.btnWeaponEditor_SaveWeapon.Text = "Save";
+            this.btnWeaponEditor_SaveWeapon.UseVisualStyleBackColor = true;
+            this.btnWeaponEditor_SaveWeapon.Click += new System.EventHandler(this.btnWeaponEditor_SaveWeapon_Click);
             // 
-            // btnWeaponEditor_LoadEquipment
+            // btnWeaponEditor_LoadWeapon
             // 
-            this.btnWeaponEditor_LoadEquipment.Location = new System.Drawing.Point(6, 190);
-            this.btnWeaponEditor_LoadEquipment.Name = "btnWeaponEditor_LoadEquipment";
-            this.btnWeaponEditor_LoadEquipment.Size = new System.Drawing.Size(71, 23);
-            this.btnWeaponEditor_LoadEquipment.TabIndex = 5;
-            this.btnWeaponEditor_LoadEquipment.Text = "Load";
-            this.btnWeaponEditor_LoadEquipment.UseVisualStyleBackColor = true;
-            this.btnWeaponEditor_LoadEquipment.Click += new System.EventHandler(this.btnWeaponEditor_LoadEquipment_Click);
+            this.btnWeaponEditor_LoadWeapon.Location = new System.Drawing.Point(6, 190);
+            this.btnWeaponEditor_LoadWeapon.Name = "btnWeaponEditor_LoadWeapon";
+            this.btnWeaponEditor_LoadWeapon.Size = new System.Drawing.Size(71, 23);
+            this.btnWeaponEditor_LoadWeapon.TabIndex = 5;
+            this.btnWeaponEditor_LoadWeapon.Text = "Load";
+            this.btnWeaponEditor_LoadWeapon.UseVisualStyleBackColor = true;
+            this.btnWeaponEditor_LoadWeapon.Click += new System.EventHandler(this.btnWeaponEditor_LoadWeapon_Click);
             // 
-            // btnWeaponEditor_NewEquipment
+            // btnWeaponEditor_NewWeapon
             // 
-            this.btnWeaponEditor_NewEquipment.Location = new System.Drawing.Point(6, 161);
-            this.btnWeaponEditor_NewEquipment.Name = "btnWeaponEditor_NewEquipment";
-            this.btnWeaponEditor_NewEquipment.Size = new System.Drawing.Size(71, 23);
-            this.btnWeaponEditor_NewEquipment.TabIndex = 4;
-            this.btnWeaponEditor_NewEquipment.Text = "New";
-            this.btnWeaponEditor_NewEquipment.UseVisualStyleBackColor = true;
-            this.btnWeaponEditor_NewEquipment.Click += new System.EventHandler(this.btnWeaponEditor_NewEquipment_Click);
+            this.btnWeaponEditor_NewWeapon.Location = new System.Drawing.Point(6, 161);
+            this.btnWeaponEditor_NewWeapon.Name = "btnWeaponEditor_NewWeapon";
+            this.btnWeaponEditor_NewWeapon.Size = new System.Drawing.Size(71, 23);
+            this.btnWeaponEditor_NewWeapon.TabIndex = 4;
+            this.btnWeaponEditor_NewWeapon.Text = "New";
+            this.btnWeaponEditor_NewWeapon.UseVisualStyleBackColor = true;
+            this.btnWeaponEditor_NewWeapon.Click += new System.EventHandler(this.btnWeaponEditor_NewWeapon_Click);
             // 
             // lstWeaponEditor_Weapons
             // 
@@ -1223,10 +1223,10 @@ namespace DordeNix.Editors
         private System.Windows.Forms.CheckBox chkWeaponEditor_InvokeSkill;
         private System.Windows.Forms.GroupBox groupBox15;
         private System.Windows.Forms.GroupBox groupBox16;
-        private System.Windows.Forms.Button btnWeaponEditor_DeleteEquipment;
-        private System.Windows.Forms.Button btnWeaponEditor_SaveEquipment;
-        private System.Windows.Forms.Button btnWeaponEditor_LoadEquipment;
-        private System.Windows.Forms.Button btnWeaponEditor_NewEquipment;
+        private System.Windows.Forms.Button btnWeaponEditor_DeleteWeapon;
+        private System.Windows.Forms.Button btnWeaponEditor_SaveWeapon;
+        private System.Windows.Forms.Button btnWeaponEditor_LoadWeapon;
+        private System.Windows.Forms.Button btnWeaponEditor_NewWeapon;
         private System.Windows.Forms.ListBox lstWeaponEditor_Weapons;
         private System.Windows.Forms.GroupBox groupBox17;
         private System.Windows.Forms.CheckBox chkWeaponEditor_AttackAllEnemies;

@@ -61,7 +61,7 @@ namespace DordeNix.Editors
             comWeaponEditor_StrengthModifier.SelectedIndex = 0;
             comWeaponEditor_WisdomModifier.SelectedIndex = 0;
 
-            btnWeaponEditor_NewEquipment_Click(sender, e);
+            btnWeaponEditor_NewWeapon_Click(sender, e);
 
             if (comWeaponEditor_Categories.Items.Count != 0) { comWeaponEditor_Categories.SelectedIndex = 0; }
             this.Text = "SELSARIA Engine : Weapon Editor (" + gameEngine.CurrentProject.ProjectName + ")";
@@ -109,7 +109,7 @@ namespace DordeNix.Editors
             return;
         }
 
-        private void btnWeaponEditor_NewEquipment_Click(object sender, EventArgs e)
+        private void btnWeaponEditor_NewWeapon_Click(object sender, EventArgs e)
         {
             txtWeaponEditor_Cost.Text = "0";
             txtWeaponEditor_CriticalBonus.Text = "0";
@@ -165,7 +165,7 @@ namespace DordeNix.Editors
             }
         }
 
-        private void btnWeaponEditor_SaveEquipment_Click(object sender, EventArgs e)
+        private void btnWeaponEditor_SaveWeapon_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtWeaponEditor_Name.Text))
             {
@@ -249,7 +249,7 @@ namespace DordeNix.Editors
 
             weap.Save(gameEngine.Path_CurrentProject);
             //When we save we essentially want to clear all entries, but dont reset anything else.
-            btnWeaponEditor_NewEquipment_Click(sender, e);
+            btnWeaponEditor_NewWeapon_Click(sender, e);
             if (lstWeaponEditor_Weapons.Items.Contains(weap.Filename) == false)
             {
                 lstWeaponEditor_Weapons.Items.Add(weap.Filename);
@@ -258,7 +258,7 @@ namespace DordeNix.Editors
             MessageBox.Show("Save completed.","DordeNix");
         }
 
-        private void btnWeaponEditor_LoadEquipment_Click(object sender, EventArgs e)
+        private void btnWeaponEditor_LoadWeapon_Click(object sender, EventArgs e)
         {
             if (lstWeaponEditor_Weapons.SelectedItem == null)
             {
@@ -327,7 +327,7 @@ namespace DordeNix.Editors
             }
         }
 
-        private void btnWeaponEditor_DeleteEquipment_Click(object sender, EventArgs e)
+        private void btnWeaponEditor_DeleteWeapon_Click(object sender, EventArgs e)
         {
             //confirm deletion
             DialogResult result;

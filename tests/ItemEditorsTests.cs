@@ -67,12 +67,12 @@ namespace SELSARIA.PC.Suite.Tests
             editor.Show();
             using (Dialogs dialogs = new Dialogs())
             {
-                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveWeapon_Click");
                 Assert.Equal("Please enter a valid weapon name first!", dialogs.Messages.Single());
-                TestHelpers.Click(editor, "btnWeaponEditor_LoadEquipment_Click");
-                TestHelpers.Click(editor, "btnWeaponEditor_DeleteEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_LoadWeapon_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_DeleteWeapon_Click");
                 Fill(editor, "txtWeaponEditor_Name", "Blade", "txtWeaponEditor_Description", "A sharp blade.", "txtWeaponEditor_Cost", "");
-                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveWeapon_Click");
                 Assert.Equal(new[] { "Please select a weapon to load first.", "Please select a weapon to delete first!", "Please enter a valid number!" }, dialogs.Messages.Skip(1));
                 Assert.Empty(Directory.GetFiles(engine.Path_CurrentProject + "Weapons\\Swords"));
                 Fill(editor, "txtWeaponEditor_Cost", "0");
@@ -87,14 +87,14 @@ namespace SELSARIA.PC.Suite.Tests
                 Assert.False(Get<CheckBox>(editor, "chkWeaponEditor_RemoveCondition").Checked);
                 Get<CheckBox>(editor, "chkWeaponEditor_InvokeSkill").Checked = true;
                 Get<ComboBox>(editor, "comWeaponEditor_SkillCategory").SelectedItem = "Magic";
-                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveWeapon_Click");
                 Assert.Equal("ERROR: You have selected to invoke a skill, but a skill has not been assigned!", dialogs.Messages.Last());
                 Get<ComboBox>(editor, "comWeaponEditor_SkillList").SelectedItem = "Fireball.skill";
-                TestHelpers.Click(editor, "btnWeaponEditor_SaveEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_SaveWeapon_Click");
 
                 Fill(editor, "txtWeaponEditor_ManaUsed", "9");
                 Get<ListBox>(editor, "lstWeaponEditor_Weapons").SelectedItem = "Blade.weapon";
-                TestHelpers.Click(editor, "btnWeaponEditor_LoadEquipment_Click");
+                TestHelpers.Click(editor, "btnWeaponEditor_LoadWeapon_Click");
                 Shows(editor, fields);
                 Shows(editor, "comWeaponEditor_IntelligenceModifier", "SET", "comWeaponEditor_SkillList", "Fireball.skill");
                 Assert.True(Get<CheckedListBox>(editor, "lstWeaponEditor_Attributes").GetItemChecked(0));
