@@ -39,7 +39,7 @@ namespace DordeNix.Editors
         private CheckBox chkMedicineEditor_InflictCondition;
         private CheckedListBox lstMedicineEditor_Conditions;
         private GroupBox groupBox11;
-        private CheckBox chkMedicineeEditor_OnlyDeadCharacters;
+        private CheckBox chkMedicineEditor_OnlyDeadCharacters;
         private GroupBox groupBox12;
         private ComboBox comMedicineEditor_UseableLocation;
         private GroupBox groupBox19;
@@ -130,7 +130,7 @@ namespace DordeNix.Editors
             this.groupBox11 = new System.Windows.Forms.GroupBox();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
             this.comMedicineEditor_UseableLocation = new System.Windows.Forms.ComboBox();
-            this.chkMedicineeEditor_OnlyDeadCharacters = new System.Windows.Forms.CheckBox();
+            this.chkMedicineEditor_OnlyDeadCharacters = new System.Windows.Forms.CheckBox();
             this.groupBox19 = new System.Windows.Forms.GroupBox();
             this.txtMedicineEditor_Value = new System.Windows.Forms.TextBox();
             this.groupBox20 = new System.Windows.Forms.GroupBox();
@@ -480,7 +480,7 @@ namespace DordeNix.Editors
             // groupBox11
             // 
             this.groupBox11.Controls.Add(this.groupBox12);
-            this.groupBox11.Controls.Add(this.chkMedicineeEditor_OnlyDeadCharacters);
+            this.groupBox11.Controls.Add(this.chkMedicineEditor_OnlyDeadCharacters);
             this.groupBox11.Location = new System.Drawing.Point(438, 310);
             this.groupBox11.Name = "groupBox11";
             this.groupBox11.Size = new System.Drawing.Size(205, 95);
@@ -512,15 +512,15 @@ namespace DordeNix.Editors
             this.comMedicineEditor_UseableLocation.Size = new System.Drawing.Size(174, 21);
             this.comMedicineEditor_UseableLocation.TabIndex = 33;
             // 
-            // chkMedicineeEditor_OnlyDeadCharacters
+            // chkMedicineEditor_OnlyDeadCharacters
             // 
-            this.chkMedicineeEditor_OnlyDeadCharacters.AutoSize = true;
-            this.chkMedicineeEditor_OnlyDeadCharacters.Location = new System.Drawing.Point(11, 19);
-            this.chkMedicineeEditor_OnlyDeadCharacters.Name = "chkMedicineeEditor_OnlyDeadCharacters";
-            this.chkMedicineeEditor_OnlyDeadCharacters.Size = new System.Drawing.Size(189, 17);
-            this.chkMedicineeEditor_OnlyDeadCharacters.TabIndex = 32;
-            this.chkMedicineeEditor_OnlyDeadCharacters.Text = "Only Useable On Dead Characters";
-            this.chkMedicineeEditor_OnlyDeadCharacters.UseVisualStyleBackColor = true;
+            this.chkMedicineEditor_OnlyDeadCharacters.AutoSize = true;
+            this.chkMedicineEditor_OnlyDeadCharacters.Location = new System.Drawing.Point(11, 19);
+            this.chkMedicineEditor_OnlyDeadCharacters.Name = "chkMedicineEditor_OnlyDeadCharacters";
+            this.chkMedicineEditor_OnlyDeadCharacters.Size = new System.Drawing.Size(189, 17);
+            this.chkMedicineEditor_OnlyDeadCharacters.TabIndex = 32;
+            this.chkMedicineEditor_OnlyDeadCharacters.Text = "Only Useable On Dead Characters";
+            this.chkMedicineEditor_OnlyDeadCharacters.UseVisualStyleBackColor = true;
             // 
             // groupBox19
             // 
@@ -1255,7 +1255,7 @@ namespace DordeNix.Editors
             medicine.NumberOfUses = comMedicineEditor_NumberOfUses.SelectedIndex;
             medicine.Description = txtMedicineEditor_Description.Text;
             medicine.Targets = comMedicineEditor_Target.SelectedItem.ToString();
-            medicine.IsOnlyDeadCharacters = chkMedicineeEditor_OnlyDeadCharacters.Checked;
+            medicine.IsOnlyDeadCharacters = chkMedicineEditor_OnlyDeadCharacters.Checked;
             medicine.UseableLocations = comMedicineEditor_UseableLocation.SelectedItem.ToString();
             medicine.Charisma = Convert.ToInt16(txtMedicineEditor_Charisma.Text);
             
@@ -1449,7 +1449,7 @@ namespace DordeNix.Editors
             comMedicineEditor_WisdomModifier.SelectedIndex = 0;
 
             chkMedicineEditor_InflictCondition.Checked = false;
-            chkMedicineeEditor_OnlyDeadCharacters.Checked = false;
+            chkMedicineEditor_OnlyDeadCharacters.Checked = false;
             chkMedicineEditor_RemoveCondition.Checked = false;
 
             comMedicineEditor_NumberOfUses.SelectedIndex = 1;
@@ -1484,7 +1484,7 @@ namespace DordeNix.Editors
             txtMedicineEditor_Description.Text = medicine.Description;
             desc = medicine.RoomDescription;
             comMedicineEditor_Target.SelectedItem = medicine.Targets;
-            chkMedicineeEditor_OnlyDeadCharacters.Checked = medicine.IsOnlyDeadCharacters;
+            chkMedicineEditor_OnlyDeadCharacters.Checked = medicine.IsOnlyDeadCharacters;
             comMedicineEditor_UseableLocation.SelectedItem = medicine.UseableLocations;
 
             txtMedicineEditor_Charisma.Text = medicine.Charisma.ToString();
