@@ -34,7 +34,7 @@ namespace DordeNix.Editors
         {
             this.groupBox1 = new GroupBox();
             this.btnEvadeMessageManager_New = new Button();
-            this.btnEvadeMessageEditor_Load = new Button();
+            this.btnEvadeMessageManager_Load = new Button();
             this.btnEvadeMessageManager_Save = new Button();
             this.comEvadeMessageManager_Messages = new ComboBox();
             this.groupBox2 = new GroupBox();
@@ -47,7 +47,7 @@ namespace DordeNix.Editors
 
             // Group box for Evade Message manipulation.
             groupBox1.Controls.Add(this.btnEvadeMessageManager_New);
-            groupBox1.Controls.Add(this.btnEvadeMessageEditor_Load);
+            groupBox1.Controls.Add(this.btnEvadeMessageManager_Load);
             groupBox1.Controls.Add(this.btnEvadeMessageManager_Save);
             groupBox1.Controls.Add(this.comEvadeMessageManager_Messages);
             groupBox1.Location = new System.Drawing.Point(5, 5);
@@ -67,13 +67,13 @@ namespace DordeNix.Editors
             this.btnEvadeMessageManager_New.Click += new System.EventHandler(this.btnEvadeMessageManager_New_Click);
 
             // Button to load an Evade Message.
-            this.btnEvadeMessageEditor_Load.Location = new System.Drawing.Point(163, 71);
-            this.btnEvadeMessageEditor_Load.Name = "btnEvadeMessageEditor_Load";
-            this.btnEvadeMessageEditor_Load.Size = new System.Drawing.Size(75, 23);
-            this.btnEvadeMessageEditor_Load.TabIndex = 3;
-            this.btnEvadeMessageEditor_Load.Text = "Load";
-            this.btnEvadeMessageEditor_Load.Click += new System.EventHandler(this.btnEvadeMessageEditor_Load_Click);
-            this.btnEvadeMessageEditor_Load.UseVisualStyleBackColor = true;
+            this.btnEvadeMessageManager_Load.Location = new System.Drawing.Point(163, 71);
+            this.btnEvadeMessageManager_Load.Name = "btnEvadeMessageManager_Load";
+            this.btnEvadeMessageManager_Load.Size = new System.Drawing.Size(75, 23);
+            this.btnEvadeMessageManager_Load.TabIndex = 3;
+            this.btnEvadeMessageManager_Load.Text = "Load";
+            this.btnEvadeMessageManager_Load.Click += new System.EventHandler(this.btnEvadeMessageManager_Load_Click);
+            this.btnEvadeMessageManager_Load.UseVisualStyleBackColor = true;
 
             // Button to save the Evade Message.
             this.btnEvadeMessageManager_Save.Location = new System.Drawing.Point(51, 71);
@@ -141,7 +141,7 @@ namespace DordeNix.Editors
         private GroupBox groupBox1;
         private ComboBox comEvadeMessageManager_Messages;
         private Button btnEvadeMessageManager_New;
-        private Button btnEvadeMessageEditor_Load;
+        private Button btnEvadeMessageManager_Load;
         private Button btnEvadeMessageManager_Save;
         private GroupBox groupBox2;
         private TextBox txtEvadeMessageManager_Message;
@@ -174,7 +174,7 @@ namespace DordeNix.Editors
             txtEvadeMessageManager_Message.Clear();
         }
 
-        private void btnEvadeMessageEditor_Load_Click(object sender, EventArgs e)
+        private void btnEvadeMessageManager_Load_Click(object sender, EventArgs e)
         {
             // Put the chosen message into the text box.
             if (comEvadeMessageManager_Messages.SelectedItem != null)

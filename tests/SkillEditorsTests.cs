@@ -74,7 +74,7 @@ namespace SELSARIA.PC.Suite.Tests
                     TestHelpers.Click(m, "btnEvadeMessageManager_Save_Click");
                     TestHelpers.Click(m, "btnEvadeMessageManager_New_Click");
                     TestHelpers.Get<ComboBox>(m, "comEvadeMessageManager_Messages").SelectedIndex = 0;
-                    TestHelpers.Click(m, "btnEvadeMessageEditor_Load_Click");
+                    TestHelpers.Click(m, "btnEvadeMessageManager_Load_Click");
                     Assert.Equal("The foe dodges left/right!", TestHelpers.Get<TextBox>(m, "txtEvadeMessageManager_Message").Text);
                     m.Close();
                 }))
