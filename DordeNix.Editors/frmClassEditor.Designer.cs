@@ -29,16 +29,16 @@ namespace DordeNix.Editors
             this.txtClassEditor_ClassDexterity = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.txtCustomPlayer_ClassName = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassName = new System.Windows.Forms.Label();
-            this.txtCustomPlayer_ClassHealth = new System.Windows.Forms.TextBox();
-            this.txtCustomPlayer_ClassDefense = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassDefense = new System.Windows.Forms.Label();
-            this.txtCustomPlayer_ClassStrength = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassStrength = new System.Windows.Forms.Label();
-            this.txtCustomPlayer_ClassMana = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassMana = new System.Windows.Forms.Label();
-            this.lblCustomPlayer_ClassHealth = new System.Windows.Forms.Label();
+            this.txtClassEditor_ClassName = new System.Windows.Forms.TextBox();
+            this.lblClassEditor_ClassName = new System.Windows.Forms.Label();
+            this.txtClassEditor_ClassHealth = new System.Windows.Forms.TextBox();
+            this.txtClassEditor_ClassDefense = new System.Windows.Forms.TextBox();
+            this.lblClassEditor_ClassDefense = new System.Windows.Forms.Label();
+            this.txtClassEditor_ClassStrength = new System.Windows.Forms.TextBox();
+            this.lblClassEditor_ClassStrength = new System.Windows.Forms.Label();
+            this.txtClassEditor_ClassMana = new System.Windows.Forms.TextBox();
+            this.lblClassEditor_ClassMana = new System.Windows.Forms.Label();
+            this.lblClassEditor_ClassHealth = new System.Windows.Forms.Label();
             this.grpClassCreator_SkillCategories = new System.Windows.Forms.GroupBox();
             this.btnClassCreator_RemoveSkill = new System.Windows.Forms.Button();
             this.lstClassCreator_UsedSkills = new System.Windows.Forms.ListBox();
@@ -72,16 +72,16 @@ namespace DordeNix.Editors
             this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassDexterity);
             this.grpClassCreator_Stats.Controls.Add(this.label4);
             this.grpClassCreator_Stats.Controls.Add(this.label5);
-            this.grpClassCreator_Stats.Controls.Add(this.txtCustomPlayer_ClassName);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassName);
-            this.grpClassCreator_Stats.Controls.Add(this.txtCustomPlayer_ClassHealth);
-            this.grpClassCreator_Stats.Controls.Add(this.txtCustomPlayer_ClassDefense);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassDefense);
-            this.grpClassCreator_Stats.Controls.Add(this.txtCustomPlayer_ClassStrength);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassStrength);
-            this.grpClassCreator_Stats.Controls.Add(this.txtCustomPlayer_ClassMana);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassMana);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassHealth);
+            this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassName);
+            this.grpClassCreator_Stats.Controls.Add(this.lblClassEditor_ClassName);
+            this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassHealth);
+            this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassDefense);
+            this.grpClassCreator_Stats.Controls.Add(this.lblClassEditor_ClassDefense);
+            this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassStrength);
+            this.grpClassCreator_Stats.Controls.Add(this.lblClassEditor_ClassStrength);
+            this.grpClassCreator_Stats.Controls.Add(this.txtClassEditor_ClassMana);
+            this.grpClassCreator_Stats.Controls.Add(this.lblClassEditor_ClassMana);
+            this.grpClassCreator_Stats.Controls.Add(this.lblClassEditor_ClassHealth);
             this.grpClassCreator_Stats.Location = new System.Drawing.Point(296, 112);
             this.grpClassCreator_Stats.Name = "grpClassCreator_Stats";
             this.grpClassCreator_Stats.Size = new System.Drawing.Size(237, 179);
@@ -201,89 +201,89 @@ namespace DordeNix.Editors
             this.label5.TabIndex = 30;
             this.label5.Text = "Stamina:";
             // 
-            // txtCustomPlayer_ClassName
+            // txtClassEditor_ClassName
             // 
-            this.txtCustomPlayer_ClassName.Location = new System.Drawing.Point(6, 33);
-            this.txtCustomPlayer_ClassName.Name = "txtCustomPlayer_ClassName";
-            this.txtCustomPlayer_ClassName.Size = new System.Drawing.Size(109, 20);
-            this.txtCustomPlayer_ClassName.TabIndex = 9;
+            this.txtClassEditor_ClassName.Location = new System.Drawing.Point(6, 33);
+            this.txtClassEditor_ClassName.Name = "txtClassEditor_ClassName";
+            this.txtClassEditor_ClassName.Size = new System.Drawing.Size(109, 20);
+            this.txtClassEditor_ClassName.TabIndex = 9;
             // 
-            // lblCustomPlayer_ClassName
+            // lblClassEditor_ClassName
             // 
-            this.lblCustomPlayer_ClassName.AutoSize = true;
-            this.lblCustomPlayer_ClassName.Location = new System.Drawing.Point(3, 16);
-            this.lblCustomPlayer_ClassName.Name = "lblCustomPlayer_ClassName";
-            this.lblCustomPlayer_ClassName.Size = new System.Drawing.Size(66, 13);
-            this.lblCustomPlayer_ClassName.TabIndex = 24;
-            this.lblCustomPlayer_ClassName.Text = "Class Name:";
+            this.lblClassEditor_ClassName.AutoSize = true;
+            this.lblClassEditor_ClassName.Location = new System.Drawing.Point(3, 16);
+            this.lblClassEditor_ClassName.Name = "lblClassEditor_ClassName";
+            this.lblClassEditor_ClassName.Size = new System.Drawing.Size(66, 13);
+            this.lblClassEditor_ClassName.TabIndex = 24;
+            this.lblClassEditor_ClassName.Text = "Class Name:";
             // 
-            // txtCustomPlayer_ClassHealth
+            // txtClassEditor_ClassHealth
             // 
-            this.txtCustomPlayer_ClassHealth.Location = new System.Drawing.Point(80, 56);
-            this.txtCustomPlayer_ClassHealth.Name = "txtCustomPlayer_ClassHealth";
-            this.txtCustomPlayer_ClassHealth.Size = new System.Drawing.Size(35, 20);
-            this.txtCustomPlayer_ClassHealth.TabIndex = 10;
-            this.txtCustomPlayer_ClassHealth.Text = "15";
+            this.txtClassEditor_ClassHealth.Location = new System.Drawing.Point(80, 56);
+            this.txtClassEditor_ClassHealth.Name = "txtClassEditor_ClassHealth";
+            this.txtClassEditor_ClassHealth.Size = new System.Drawing.Size(35, 20);
+            this.txtClassEditor_ClassHealth.TabIndex = 10;
+            this.txtClassEditor_ClassHealth.Text = "15";
             // 
-            // txtCustomPlayer_ClassDefense
+            // txtClassEditor_ClassDefense
             // 
-            this.txtCustomPlayer_ClassDefense.Location = new System.Drawing.Point(80, 128);
-            this.txtCustomPlayer_ClassDefense.Name = "txtCustomPlayer_ClassDefense";
-            this.txtCustomPlayer_ClassDefense.Size = new System.Drawing.Size(35, 20);
-            this.txtCustomPlayer_ClassDefense.TabIndex = 13;
-            this.txtCustomPlayer_ClassDefense.Text = "5";
+            this.txtClassEditor_ClassDefense.Location = new System.Drawing.Point(80, 128);
+            this.txtClassEditor_ClassDefense.Name = "txtClassEditor_ClassDefense";
+            this.txtClassEditor_ClassDefense.Size = new System.Drawing.Size(35, 20);
+            this.txtClassEditor_ClassDefense.TabIndex = 13;
+            this.txtClassEditor_ClassDefense.Text = "5";
             // 
-            // lblCustomPlayer_ClassDefense
+            // lblClassEditor_ClassDefense
             // 
-            this.lblCustomPlayer_ClassDefense.AutoSize = true;
-            this.lblCustomPlayer_ClassDefense.Location = new System.Drawing.Point(3, 134);
-            this.lblCustomPlayer_ClassDefense.Name = "lblCustomPlayer_ClassDefense";
-            this.lblCustomPlayer_ClassDefense.Size = new System.Drawing.Size(50, 13);
-            this.lblCustomPlayer_ClassDefense.TabIndex = 21;
-            this.lblCustomPlayer_ClassDefense.Text = "Defense:";
+            this.lblClassEditor_ClassDefense.AutoSize = true;
+            this.lblClassEditor_ClassDefense.Location = new System.Drawing.Point(3, 134);
+            this.lblClassEditor_ClassDefense.Name = "lblClassEditor_ClassDefense";
+            this.lblClassEditor_ClassDefense.Size = new System.Drawing.Size(50, 13);
+            this.lblClassEditor_ClassDefense.TabIndex = 21;
+            this.lblClassEditor_ClassDefense.Text = "Defense:";
             // 
-            // txtCustomPlayer_ClassStrength
+            // txtClassEditor_ClassStrength
             // 
-            this.txtCustomPlayer_ClassStrength.Location = new System.Drawing.Point(80, 104);
-            this.txtCustomPlayer_ClassStrength.Name = "txtCustomPlayer_ClassStrength";
-            this.txtCustomPlayer_ClassStrength.Size = new System.Drawing.Size(35, 20);
-            this.txtCustomPlayer_ClassStrength.TabIndex = 12;
-            this.txtCustomPlayer_ClassStrength.Text = "7";
+            this.txtClassEditor_ClassStrength.Location = new System.Drawing.Point(80, 104);
+            this.txtClassEditor_ClassStrength.Name = "txtClassEditor_ClassStrength";
+            this.txtClassEditor_ClassStrength.Size = new System.Drawing.Size(35, 20);
+            this.txtClassEditor_ClassStrength.TabIndex = 12;
+            this.txtClassEditor_ClassStrength.Text = "7";
             // 
-            // lblCustomPlayer_ClassStrength
+            // lblClassEditor_ClassStrength
             // 
-            this.lblCustomPlayer_ClassStrength.AutoSize = true;
-            this.lblCustomPlayer_ClassStrength.Location = new System.Drawing.Point(3, 108);
-            this.lblCustomPlayer_ClassStrength.Name = "lblCustomPlayer_ClassStrength";
-            this.lblCustomPlayer_ClassStrength.Size = new System.Drawing.Size(50, 13);
-            this.lblCustomPlayer_ClassStrength.TabIndex = 19;
-            this.lblCustomPlayer_ClassStrength.Text = "Strength:";
+            this.lblClassEditor_ClassStrength.AutoSize = true;
+            this.lblClassEditor_ClassStrength.Location = new System.Drawing.Point(3, 108);
+            this.lblClassEditor_ClassStrength.Name = "lblClassEditor_ClassStrength";
+            this.lblClassEditor_ClassStrength.Size = new System.Drawing.Size(50, 13);
+            this.lblClassEditor_ClassStrength.TabIndex = 19;
+            this.lblClassEditor_ClassStrength.Text = "Strength:";
             // 
-            // txtCustomPlayer_ClassMana
+            // txtClassEditor_ClassMana
             // 
-            this.txtCustomPlayer_ClassMana.Location = new System.Drawing.Point(80, 80);
-            this.txtCustomPlayer_ClassMana.Name = "txtCustomPlayer_ClassMana";
-            this.txtCustomPlayer_ClassMana.Size = new System.Drawing.Size(35, 20);
-            this.txtCustomPlayer_ClassMana.TabIndex = 11;
-            this.txtCustomPlayer_ClassMana.Text = "10";
+            this.txtClassEditor_ClassMana.Location = new System.Drawing.Point(80, 80);
+            this.txtClassEditor_ClassMana.Name = "txtClassEditor_ClassMana";
+            this.txtClassEditor_ClassMana.Size = new System.Drawing.Size(35, 20);
+            this.txtClassEditor_ClassMana.TabIndex = 11;
+            this.txtClassEditor_ClassMana.Text = "10";
             // 
-            // lblCustomPlayer_ClassMana
+            // lblClassEditor_ClassMana
             // 
-            this.lblCustomPlayer_ClassMana.AutoSize = true;
-            this.lblCustomPlayer_ClassMana.Location = new System.Drawing.Point(3, 82);
-            this.lblCustomPlayer_ClassMana.Name = "lblCustomPlayer_ClassMana";
-            this.lblCustomPlayer_ClassMana.Size = new System.Drawing.Size(37, 13);
-            this.lblCustomPlayer_ClassMana.TabIndex = 17;
-            this.lblCustomPlayer_ClassMana.Text = "Mana:";
+            this.lblClassEditor_ClassMana.AutoSize = true;
+            this.lblClassEditor_ClassMana.Location = new System.Drawing.Point(3, 82);
+            this.lblClassEditor_ClassMana.Name = "lblClassEditor_ClassMana";
+            this.lblClassEditor_ClassMana.Size = new System.Drawing.Size(37, 13);
+            this.lblClassEditor_ClassMana.TabIndex = 17;
+            this.lblClassEditor_ClassMana.Text = "Mana:";
             // 
-            // lblCustomPlayer_ClassHealth
+            // lblClassEditor_ClassHealth
             // 
-            this.lblCustomPlayer_ClassHealth.AutoSize = true;
-            this.lblCustomPlayer_ClassHealth.Location = new System.Drawing.Point(3, 56);
-            this.lblCustomPlayer_ClassHealth.Name = "lblCustomPlayer_ClassHealth";
-            this.lblCustomPlayer_ClassHealth.Size = new System.Drawing.Size(41, 13);
-            this.lblCustomPlayer_ClassHealth.TabIndex = 16;
-            this.lblCustomPlayer_ClassHealth.Text = "Health:";
+            this.lblClassEditor_ClassHealth.AutoSize = true;
+            this.lblClassEditor_ClassHealth.Location = new System.Drawing.Point(3, 56);
+            this.lblClassEditor_ClassHealth.Name = "lblClassEditor_ClassHealth";
+            this.lblClassEditor_ClassHealth.Size = new System.Drawing.Size(41, 13);
+            this.lblClassEditor_ClassHealth.TabIndex = 16;
+            this.lblClassEditor_ClassHealth.Text = "Health:";
             // 
             // grpClassCreator_SkillCategories
             // 
@@ -433,14 +433,14 @@ namespace DordeNix.Editors
         }
 
         private System.Windows.Forms.GroupBox grpClassCreator_Stats;
-        private System.Windows.Forms.TextBox txtCustomPlayer_ClassHealth;
-        private System.Windows.Forms.TextBox txtCustomPlayer_ClassDefense;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassDefense;
-        private System.Windows.Forms.TextBox txtCustomPlayer_ClassStrength;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassStrength;
-        private System.Windows.Forms.TextBox txtCustomPlayer_ClassMana;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassMana;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassHealth;
+        private System.Windows.Forms.TextBox txtClassEditor_ClassHealth;
+        private System.Windows.Forms.TextBox txtClassEditor_ClassDefense;
+        private System.Windows.Forms.Label lblClassEditor_ClassDefense;
+        private System.Windows.Forms.TextBox txtClassEditor_ClassStrength;
+        private System.Windows.Forms.Label lblClassEditor_ClassStrength;
+        private System.Windows.Forms.TextBox txtClassEditor_ClassMana;
+        private System.Windows.Forms.Label lblClassEditor_ClassMana;
+        private System.Windows.Forms.Label lblClassEditor_ClassHealth;
         private System.Windows.Forms.GroupBox grpClassCreator_SkillCategories;
         private System.Windows.Forms.Button btnClassCreator_RemoveSkill;
         private System.Windows.Forms.ListBox lstClassCreator_UsedSkills;
@@ -453,8 +453,8 @@ namespace DordeNix.Editors
         private System.Windows.Forms.Button btnClassCreator_Delete;
         private System.Windows.Forms.Button btnClassCreator_Modify;
         private System.Windows.Forms.Button btnClassCreator_New;
-        private System.Windows.Forms.TextBox txtCustomPlayer_ClassName;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassName;
+        private System.Windows.Forms.TextBox txtClassEditor_ClassName;
+        private System.Windows.Forms.Label lblClassEditor_ClassName;
         private System.Windows.Forms.TextBox txtClassEditor_ClassStamina;
         private System.Windows.Forms.TextBox txtClassEditor_ClassWisdom;
         private System.Windows.Forms.Label label1;

@@ -90,18 +90,18 @@ namespace DordeNix.Editors
             txtClassEditor_ClassSpeed.Text = char_Class.Speed.ToString();
             txtClassEditor_ClassStamina.Text = char_Class.Stamina.ToString();
             txtClassEditor_ClassWisdom.Text = char_Class.Wisdom.ToString();
-            txtCustomPlayer_ClassDefense.Text = char_Class.Defense.ToString();
-            txtCustomPlayer_ClassHealth.Text = char_Class.Health.ToString();
-            txtCustomPlayer_ClassMana.Text = char_Class.Mana.ToString();
-            txtCustomPlayer_ClassName.Clear();
-            txtCustomPlayer_ClassStrength.Text = char_Class.Strength.ToString();
+            txtClassEditor_ClassDefense.Text = char_Class.Defense.ToString();
+            txtClassEditor_ClassHealth.Text = char_Class.Health.ToString();
+            txtClassEditor_ClassMana.Text = char_Class.Mana.ToString();
+            txtClassEditor_ClassName.Clear();
+            txtClassEditor_ClassStrength.Text = char_Class.Strength.ToString();
             lstClassCreator_UsedSkills.Items.Clear();
             desc = null;
         }
 
         private void btnClassCreator_Save_Click(object sender, EventArgs e)
         {
-            if (lblCustomPlayer_ClassName.Text == "Class Name: ERROR")
+            if (lblClassEditor_ClassName.Text == "Class Name: ERROR")
             {
                 MessageBox.Show("This file already exists.", "DordeNix");
                 return;
@@ -113,7 +113,7 @@ namespace DordeNix.Editors
                 return;
             }
 
-            if (!NumberBoxes.AreValid(txtCustomPlayer_ClassDefense, txtCustomPlayer_ClassHealth, txtCustomPlayer_ClassMana, txtCustomPlayer_ClassStrength,
+            if (!NumberBoxes.AreValid(txtClassEditor_ClassDefense, txtClassEditor_ClassHealth, txtClassEditor_ClassMana, txtClassEditor_ClassStrength,
                 txtClassEditor_ClassCharisma, txtClassEditor_ClassDexterity, txtClassEditor_ClassIntelligence, txtClassEditor_ClassSpeed, txtClassEditor_ClassStamina, txtClassEditor_ClassWisdom))
             {
                 return;
@@ -121,14 +121,14 @@ namespace DordeNix.Editors
 
             CharacterClass newClass = new CharacterClass();
 
-            newClass.Name = txtCustomPlayer_ClassName.Text;
-            newClass.Filename = txtCustomPlayer_ClassName.Text + ".class";
+            newClass.Name = txtClassEditor_ClassName.Text;
+            newClass.Filename = txtClassEditor_ClassName.Text + ".class";
             newClass.ItemType = "Classes";
             newClass.Description = desc;
-            newClass.Defense = Convert.ToInt16(txtCustomPlayer_ClassDefense.Text);
-            newClass.Health = Convert.ToInt16(txtCustomPlayer_ClassHealth.Text);
-            newClass.Mana = Convert.ToInt16(txtCustomPlayer_ClassMana.Text);
-            newClass.Strength = Convert.ToInt16(txtCustomPlayer_ClassStrength.Text);
+            newClass.Defense = Convert.ToInt16(txtClassEditor_ClassDefense.Text);
+            newClass.Health = Convert.ToInt16(txtClassEditor_ClassHealth.Text);
+            newClass.Mana = Convert.ToInt16(txtClassEditor_ClassMana.Text);
+            newClass.Strength = Convert.ToInt16(txtClassEditor_ClassStrength.Text);
             newClass.Charisma = Convert.ToInt16(txtClassEditor_ClassCharisma.Text);
             newClass.Dexterity = Convert.ToInt16(txtClassEditor_ClassDexterity.Text);
             newClass.Intelligence = Convert.ToInt16(txtClassEditor_ClassIntelligence.Text);
@@ -163,11 +163,11 @@ namespace DordeNix.Editors
             CharacterClass thisClass = new CharacterClass();
             thisClass.Load(gameEngine.Path_CurrentProject, lstClassCreator_Classes.SelectedItem.ToString());
 
-            txtCustomPlayer_ClassDefense.Text = thisClass.Defense.ToString();
-            txtCustomPlayer_ClassHealth.Text = thisClass.Health.ToString();
-            txtCustomPlayer_ClassMana.Text = thisClass.Mana.ToString();
-            txtCustomPlayer_ClassName.Text = thisClass.Name;
-            txtCustomPlayer_ClassStrength.Text = thisClass.Strength.ToString();
+            txtClassEditor_ClassDefense.Text = thisClass.Defense.ToString();
+            txtClassEditor_ClassHealth.Text = thisClass.Health.ToString();
+            txtClassEditor_ClassMana.Text = thisClass.Mana.ToString();
+            txtClassEditor_ClassName.Text = thisClass.Name;
+            txtClassEditor_ClassStrength.Text = thisClass.Strength.ToString();
             txtClassEditor_ClassCharisma.Text = thisClass.Charisma.ToString();
             txtClassEditor_ClassDexterity.Text = thisClass.Dexterity.ToString();
             txtClassEditor_ClassIntelligence.Text = thisClass.Intelligence.ToString();

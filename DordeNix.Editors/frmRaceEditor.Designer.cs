@@ -15,7 +15,7 @@ namespace DordeNix.Editors
 
         private void InitializeComponent()
         {
-            this.grpClassCreator_Stats = new System.Windows.Forms.GroupBox();
+            this.grpRaceEditor_Stats = new System.Windows.Forms.GroupBox();
             this.btnRaceEditor_RaceDesc = new System.Windows.Forms.Button();
             this.txtRaceEditor_Charisma = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -30,56 +30,56 @@ namespace DordeNix.Editors
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.txtRaceEditor_Name = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassName = new System.Windows.Forms.Label();
+            this.lblRaceEditor_RaceName = new System.Windows.Forms.Label();
             this.txtRaceEditor_Defense = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassDefense = new System.Windows.Forms.Label();
+            this.lblRaceEditor_RaceDefense = new System.Windows.Forms.Label();
             this.txtRaceEditor_Strength = new System.Windows.Forms.TextBox();
-            this.lblCustomPlayer_ClassStrength = new System.Windows.Forms.Label();
-            this.grpClassCreator_AvailableClasses = new System.Windows.Forms.GroupBox();
+            this.lblRaceEditor_RaceStrength = new System.Windows.Forms.Label();
+            this.grpRaceEditor_AvailableRaces = new System.Windows.Forms.GroupBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnRaceEditor_DeleteRace = new System.Windows.Forms.Button();
             this.btnRaceEditor_Load = new System.Windows.Forms.Button();
             this.btnRaceEditor_New = new System.Windows.Forms.Button();
             this.btnRaceEditor_Save = new System.Windows.Forms.Button();
             this.lstRaceEditor_Races = new System.Windows.Forms.ListBox();
-            this.grpClassCreator_SkillCategories = new System.Windows.Forms.GroupBox();
+            this.grpRaceEditor_UsedClasses = new System.Windows.Forms.GroupBox();
             this.btnRaceEditor_RemoveClass = new System.Windows.Forms.Button();
             this.lstRaceEditor_UsedClasses = new System.Windows.Forms.ListBox();
             this.btnRaceEditor_AddClass = new System.Windows.Forms.Button();
             this.lstRaceEditor_AvailableClasses = new System.Windows.Forms.ListBox();
-            this.grpClassCreator_Stats.SuspendLayout();
-            this.grpClassCreator_AvailableClasses.SuspendLayout();
+            this.grpRaceEditor_Stats.SuspendLayout();
+            this.grpRaceEditor_AvailableRaces.SuspendLayout();
             this.groupBox1.SuspendLayout();
-            this.grpClassCreator_SkillCategories.SuspendLayout();
+            this.grpRaceEditor_UsedClasses.SuspendLayout();
             this.SuspendLayout();
             // 
-            // grpClassCreator_Stats
+            // grpRaceEditor_Stats
             // 
-            this.grpClassCreator_Stats.Controls.Add(this.btnRaceEditor_RaceDesc);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Charisma);
-            this.grpClassCreator_Stats.Controls.Add(this.label6);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Stamina);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Wisdom);
-            this.grpClassCreator_Stats.Controls.Add(this.label1);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Speed);
-            this.grpClassCreator_Stats.Controls.Add(this.label2);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Intelligence);
-            this.grpClassCreator_Stats.Controls.Add(this.label3);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Dexterity);
-            this.grpClassCreator_Stats.Controls.Add(this.label4);
-            this.grpClassCreator_Stats.Controls.Add(this.label5);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Name);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassName);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Defense);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassDefense);
-            this.grpClassCreator_Stats.Controls.Add(this.txtRaceEditor_Strength);
-            this.grpClassCreator_Stats.Controls.Add(this.lblCustomPlayer_ClassStrength);
-            this.grpClassCreator_Stats.Location = new System.Drawing.Point(293, 109);
-            this.grpClassCreator_Stats.Name = "grpClassCreator_Stats";
-            this.grpClassCreator_Stats.Size = new System.Drawing.Size(238, 171);
-            this.grpClassCreator_Stats.TabIndex = 5;
-            this.grpClassCreator_Stats.TabStop = false;
-            this.grpClassCreator_Stats.Text = "Race Attributes";
+            this.grpRaceEditor_Stats.Controls.Add(this.btnRaceEditor_RaceDesc);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Charisma);
+            this.grpRaceEditor_Stats.Controls.Add(this.label6);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Stamina);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Wisdom);
+            this.grpRaceEditor_Stats.Controls.Add(this.label1);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Speed);
+            this.grpRaceEditor_Stats.Controls.Add(this.label2);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Intelligence);
+            this.grpRaceEditor_Stats.Controls.Add(this.label3);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Dexterity);
+            this.grpRaceEditor_Stats.Controls.Add(this.label4);
+            this.grpRaceEditor_Stats.Controls.Add(this.label5);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Name);
+            this.grpRaceEditor_Stats.Controls.Add(this.lblRaceEditor_RaceName);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Defense);
+            this.grpRaceEditor_Stats.Controls.Add(this.lblRaceEditor_RaceDefense);
+            this.grpRaceEditor_Stats.Controls.Add(this.txtRaceEditor_Strength);
+            this.grpRaceEditor_Stats.Controls.Add(this.lblRaceEditor_RaceStrength);
+            this.grpRaceEditor_Stats.Location = new System.Drawing.Point(293, 109);
+            this.grpRaceEditor_Stats.Name = "grpRaceEditor_Stats";
+            this.grpRaceEditor_Stats.Size = new System.Drawing.Size(238, 171);
+            this.grpRaceEditor_Stats.TabIndex = 5;
+            this.grpRaceEditor_Stats.TabStop = false;
+            this.grpRaceEditor_Stats.Text = "Race Attributes";
             // 
             // btnRaceEditor_RaceDesc
             // 
@@ -200,14 +200,14 @@ namespace DordeNix.Editors
             this.txtRaceEditor_Name.Size = new System.Drawing.Size(99, 20);
             this.txtRaceEditor_Name.TabIndex = 9;
             // 
-            // lblCustomPlayer_ClassName
+            // lblRaceEditor_RaceName
             // 
-            this.lblCustomPlayer_ClassName.AutoSize = true;
-            this.lblCustomPlayer_ClassName.Location = new System.Drawing.Point(6, 19);
-            this.lblCustomPlayer_ClassName.Name = "lblCustomPlayer_ClassName";
-            this.lblCustomPlayer_ClassName.Size = new System.Drawing.Size(59, 13);
-            this.lblCustomPlayer_ClassName.TabIndex = 24;
-            this.lblCustomPlayer_ClassName.Text = "Race Title:";
+            this.lblRaceEditor_RaceName.AutoSize = true;
+            this.lblRaceEditor_RaceName.Location = new System.Drawing.Point(6, 19);
+            this.lblRaceEditor_RaceName.Name = "lblRaceEditor_RaceName";
+            this.lblRaceEditor_RaceName.Size = new System.Drawing.Size(59, 13);
+            this.lblRaceEditor_RaceName.TabIndex = 24;
+            this.lblRaceEditor_RaceName.Text = "Race Title:";
             // 
             // txtRaceEditor_Defense
             // 
@@ -217,14 +217,14 @@ namespace DordeNix.Editors
             this.txtRaceEditor_Defense.TabIndex = 13;
             this.txtRaceEditor_Defense.Text = "5";
             // 
-            // lblCustomPlayer_ClassDefense
+            // lblRaceEditor_RaceDefense
             // 
-            this.lblCustomPlayer_ClassDefense.AutoSize = true;
-            this.lblCustomPlayer_ClassDefense.Location = new System.Drawing.Point(6, 89);
-            this.lblCustomPlayer_ClassDefense.Name = "lblCustomPlayer_ClassDefense";
-            this.lblCustomPlayer_ClassDefense.Size = new System.Drawing.Size(50, 13);
-            this.lblCustomPlayer_ClassDefense.TabIndex = 21;
-            this.lblCustomPlayer_ClassDefense.Text = "Defense:";
+            this.lblRaceEditor_RaceDefense.AutoSize = true;
+            this.lblRaceEditor_RaceDefense.Location = new System.Drawing.Point(6, 89);
+            this.lblRaceEditor_RaceDefense.Name = "lblRaceEditor_RaceDefense";
+            this.lblRaceEditor_RaceDefense.Size = new System.Drawing.Size(50, 13);
+            this.lblRaceEditor_RaceDefense.TabIndex = 21;
+            this.lblRaceEditor_RaceDefense.Text = "Defense:";
             // 
             // txtRaceEditor_Strength
             // 
@@ -234,25 +234,25 @@ namespace DordeNix.Editors
             this.txtRaceEditor_Strength.TabIndex = 12;
             this.txtRaceEditor_Strength.Text = "7";
             // 
-            // lblCustomPlayer_ClassStrength
+            // lblRaceEditor_RaceStrength
             // 
-            this.lblCustomPlayer_ClassStrength.AutoSize = true;
-            this.lblCustomPlayer_ClassStrength.Location = new System.Drawing.Point(6, 65);
-            this.lblCustomPlayer_ClassStrength.Name = "lblCustomPlayer_ClassStrength";
-            this.lblCustomPlayer_ClassStrength.Size = new System.Drawing.Size(50, 13);
-            this.lblCustomPlayer_ClassStrength.TabIndex = 19;
-            this.lblCustomPlayer_ClassStrength.Text = "Strength:";
+            this.lblRaceEditor_RaceStrength.AutoSize = true;
+            this.lblRaceEditor_RaceStrength.Location = new System.Drawing.Point(6, 65);
+            this.lblRaceEditor_RaceStrength.Name = "lblRaceEditor_RaceStrength";
+            this.lblRaceEditor_RaceStrength.Size = new System.Drawing.Size(50, 13);
+            this.lblRaceEditor_RaceStrength.TabIndex = 19;
+            this.lblRaceEditor_RaceStrength.Text = "Strength:";
             // 
-            // grpClassCreator_AvailableClasses
+            // grpRaceEditor_AvailableRaces
             // 
-            this.grpClassCreator_AvailableClasses.Controls.Add(this.groupBox1);
-            this.grpClassCreator_AvailableClasses.Controls.Add(this.lstRaceEditor_Races);
-            this.grpClassCreator_AvailableClasses.Location = new System.Drawing.Point(2, 3);
-            this.grpClassCreator_AvailableClasses.Name = "grpClassCreator_AvailableClasses";
-            this.grpClassCreator_AvailableClasses.Size = new System.Drawing.Size(529, 100);
-            this.grpClassCreator_AvailableClasses.TabIndex = 31;
-            this.grpClassCreator_AvailableClasses.TabStop = false;
-            this.grpClassCreator_AvailableClasses.Text = "Available Races";
+            this.grpRaceEditor_AvailableRaces.Controls.Add(this.groupBox1);
+            this.grpRaceEditor_AvailableRaces.Controls.Add(this.lstRaceEditor_Races);
+            this.grpRaceEditor_AvailableRaces.Location = new System.Drawing.Point(2, 3);
+            this.grpRaceEditor_AvailableRaces.Name = "grpRaceEditor_AvailableRaces";
+            this.grpRaceEditor_AvailableRaces.Size = new System.Drawing.Size(529, 100);
+            this.grpRaceEditor_AvailableRaces.TabIndex = 31;
+            this.grpRaceEditor_AvailableRaces.TabStop = false;
+            this.grpRaceEditor_AvailableRaces.Text = "Available Races";
             // 
             // groupBox1
             // 
@@ -275,7 +275,7 @@ namespace DordeNix.Editors
             this.btnRaceEditor_DeleteRace.TabIndex = 4;
             this.btnRaceEditor_DeleteRace.Text = "Delete";
             this.btnRaceEditor_DeleteRace.UseVisualStyleBackColor = true;
-            this.btnRaceEditor_DeleteRace.Click += new System.EventHandler(this.btnClassCreator_Delete_Click);
+            this.btnRaceEditor_DeleteRace.Click += new System.EventHandler(this.btnRaceEditor_DeleteRace_Click);
             // 
             // btnRaceEditor_Load
             // 
@@ -295,7 +295,7 @@ namespace DordeNix.Editors
             this.btnRaceEditor_New.TabIndex = 1;
             this.btnRaceEditor_New.Text = "New";
             this.btnRaceEditor_New.UseVisualStyleBackColor = true;
-            this.btnRaceEditor_New.Click += new System.EventHandler(this.btnClassCreator_New_Click);
+            this.btnRaceEditor_New.Click += new System.EventHandler(this.btnRaceEditor_New_Click);
             // 
             // btnRaceEditor_Save
             // 
@@ -305,7 +305,7 @@ namespace DordeNix.Editors
             this.btnRaceEditor_Save.TabIndex = 2;
             this.btnRaceEditor_Save.Text = "Save";
             this.btnRaceEditor_Save.UseVisualStyleBackColor = true;
-            this.btnRaceEditor_Save.Click += new System.EventHandler(this.btnClassCreator_Save_Click);
+            this.btnRaceEditor_Save.Click += new System.EventHandler(this.btnRaceEditor_Save_Click);
             // 
             // lstRaceEditor_Races
             // 
@@ -316,18 +316,18 @@ namespace DordeNix.Editors
             this.lstRaceEditor_Races.Size = new System.Drawing.Size(291, 82);
             this.lstRaceEditor_Races.TabIndex = 0;
             // 
-            // grpClassCreator_SkillCategories
+            // grpRaceEditor_UsedClasses
             // 
-            this.grpClassCreator_SkillCategories.Controls.Add(this.btnRaceEditor_RemoveClass);
-            this.grpClassCreator_SkillCategories.Controls.Add(this.lstRaceEditor_UsedClasses);
-            this.grpClassCreator_SkillCategories.Controls.Add(this.btnRaceEditor_AddClass);
-            this.grpClassCreator_SkillCategories.Controls.Add(this.lstRaceEditor_AvailableClasses);
-            this.grpClassCreator_SkillCategories.Location = new System.Drawing.Point(2, 109);
-            this.grpClassCreator_SkillCategories.Name = "grpClassCreator_SkillCategories";
-            this.grpClassCreator_SkillCategories.Size = new System.Drawing.Size(285, 171);
-            this.grpClassCreator_SkillCategories.TabIndex = 32;
-            this.grpClassCreator_SkillCategories.TabStop = false;
-            this.grpClassCreator_SkillCategories.Text = "Classes Associated with this Race";
+            this.grpRaceEditor_UsedClasses.Controls.Add(this.btnRaceEditor_RemoveClass);
+            this.grpRaceEditor_UsedClasses.Controls.Add(this.lstRaceEditor_UsedClasses);
+            this.grpRaceEditor_UsedClasses.Controls.Add(this.btnRaceEditor_AddClass);
+            this.grpRaceEditor_UsedClasses.Controls.Add(this.lstRaceEditor_AvailableClasses);
+            this.grpRaceEditor_UsedClasses.Location = new System.Drawing.Point(2, 109);
+            this.grpRaceEditor_UsedClasses.Name = "grpRaceEditor_UsedClasses";
+            this.grpRaceEditor_UsedClasses.Size = new System.Drawing.Size(285, 171);
+            this.grpRaceEditor_UsedClasses.TabIndex = 32;
+            this.grpRaceEditor_UsedClasses.TabStop = false;
+            this.grpRaceEditor_UsedClasses.Text = "Classes Associated with this Race";
             // 
             // btnRaceEditor_RemoveClass
             // 
@@ -338,7 +338,7 @@ namespace DordeNix.Editors
             this.btnRaceEditor_RemoveClass.TabIndex = 7;
             this.btnRaceEditor_RemoveClass.Text = "<<";
             this.btnRaceEditor_RemoveClass.UseVisualStyleBackColor = true;
-            this.btnRaceEditor_RemoveClass.Click += new System.EventHandler(this.btnClassCreator_RemoveSkill_Click);
+            this.btnRaceEditor_RemoveClass.Click += new System.EventHandler(this.btnRaceEditor_RemoveClass_Click);
             // 
             // lstRaceEditor_UsedClasses
             // 
@@ -357,7 +357,7 @@ namespace DordeNix.Editors
             this.btnRaceEditor_AddClass.TabIndex = 6;
             this.btnRaceEditor_AddClass.Text = ">>";
             this.btnRaceEditor_AddClass.UseVisualStyleBackColor = true;
-            this.btnRaceEditor_AddClass.Click += new System.EventHandler(this.btnClassCreator_AddSkill_Click);
+            this.btnRaceEditor_AddClass.Click += new System.EventHandler(this.btnRaceEditor_AddClass_Click);
             // 
             // lstRaceEditor_AvailableClasses
             // 
@@ -372,9 +372,9 @@ namespace DordeNix.Editors
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(536, 286);
-            this.Controls.Add(this.grpClassCreator_SkillCategories);
-            this.Controls.Add(this.grpClassCreator_AvailableClasses);
-            this.Controls.Add(this.grpClassCreator_Stats);
+            this.Controls.Add(this.grpRaceEditor_UsedClasses);
+            this.Controls.Add(this.grpRaceEditor_AvailableRaces);
+            this.Controls.Add(this.grpRaceEditor_Stats);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -382,15 +382,15 @@ namespace DordeNix.Editors
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Race Editor";
             this.Load += new System.EventHandler(this.frmRaceEditor_Load);
-            this.grpClassCreator_Stats.ResumeLayout(false);
-            this.grpClassCreator_Stats.PerformLayout();
-            this.grpClassCreator_AvailableClasses.ResumeLayout(false);
+            this.grpRaceEditor_Stats.ResumeLayout(false);
+            this.grpRaceEditor_Stats.PerformLayout();
+            this.grpRaceEditor_AvailableRaces.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
-            this.grpClassCreator_SkillCategories.ResumeLayout(false);
+            this.grpRaceEditor_UsedClasses.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.GroupBox grpClassCreator_Stats;
+        private System.Windows.Forms.GroupBox grpRaceEditor_Stats;
         private System.Windows.Forms.TextBox txtRaceEditor_Charisma;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox txtRaceEditor_Stamina;
@@ -404,19 +404,19 @@ namespace DordeNix.Editors
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtRaceEditor_Name;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassName;
+        private System.Windows.Forms.Label lblRaceEditor_RaceName;
         private System.Windows.Forms.TextBox txtRaceEditor_Defense;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassDefense;
+        private System.Windows.Forms.Label lblRaceEditor_RaceDefense;
         private System.Windows.Forms.TextBox txtRaceEditor_Strength;
-        private System.Windows.Forms.Label lblCustomPlayer_ClassStrength;
-        private System.Windows.Forms.GroupBox grpClassCreator_AvailableClasses;
+        private System.Windows.Forms.Label lblRaceEditor_RaceStrength;
+        private System.Windows.Forms.GroupBox grpRaceEditor_AvailableRaces;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Button btnRaceEditor_DeleteRace;
         private System.Windows.Forms.Button btnRaceEditor_Load;
         private System.Windows.Forms.Button btnRaceEditor_New;
         private System.Windows.Forms.Button btnRaceEditor_Save;
         private System.Windows.Forms.ListBox lstRaceEditor_Races;
-        private System.Windows.Forms.GroupBox grpClassCreator_SkillCategories;
+        private System.Windows.Forms.GroupBox grpRaceEditor_UsedClasses;
         private System.Windows.Forms.Button btnRaceEditor_RemoveClass;
         private System.Windows.Forms.ListBox lstRaceEditor_UsedClasses;
         private System.Windows.Forms.Button btnRaceEditor_AddClass;

@@ -37,7 +37,7 @@ namespace DordeNix.Editors
             this.Text = "SELSARIA Engine : Race Editor (" + this.gameEngine.CurrentProject.ProjectName + ")";
         }
 
-        private void btnClassCreator_New_Click(object sender, EventArgs e)
+        private void btnRaceEditor_New_Click(object sender, EventArgs e)
         {
             this.lstRaceEditor_UsedClasses.Items.Clear();
             this.txtRaceEditor_Charisma.Text = "3";
@@ -68,20 +68,20 @@ namespace DordeNix.Editors
             this.Show();
         }
 
-        private void btnClassCreator_AddSkill_Click(object sender, EventArgs e)
+        private void btnRaceEditor_AddClass_Click(object sender, EventArgs e)
         {
             if (this.lstRaceEditor_AvailableClasses.SelectedItem == null) { return; }
             if (!this.lstRaceEditor_UsedClasses.Items.Contains(this.lstRaceEditor_AvailableClasses.SelectedItem))
             { this.lstRaceEditor_UsedClasses.Items.Add(this.lstRaceEditor_AvailableClasses.SelectedItem); }
         }
 
-        private void btnClassCreator_RemoveSkill_Click(object sender, EventArgs e)
+        private void btnRaceEditor_RemoveClass_Click(object sender, EventArgs e)
         {
             if (this.lstRaceEditor_UsedClasses.SelectedIndex == -1) { return; }
             this.lstRaceEditor_UsedClasses.Items.RemoveAt(this.lstRaceEditor_UsedClasses.SelectedIndex);
         }
 
-        private void btnClassCreator_Delete_Click(object sender, EventArgs e)
+        private void btnRaceEditor_DeleteRace_Click(object sender, EventArgs e)
         {
             if (this.lstRaceEditor_Races.SelectedIndex == -1) { return; }
             DialogResult result = MessageBox.Show("Are you sure you want to delete this race?", "SELSARIA Engine", MessageBoxButtons.YesNo);
@@ -92,7 +92,7 @@ namespace DordeNix.Editors
             return;
         }
 
-        private void btnClassCreator_Save_Click(object sender, EventArgs e)
+        private void btnRaceEditor_Save_Click(object sender, EventArgs e)
         {
             Race race = new Race();
             CharacterClass tempClass = new CharacterClass();
@@ -123,7 +123,7 @@ namespace DordeNix.Editors
 
             race.Save(this.gameEngine.Path_CurrentProject);
             if (!this.lstRaceEditor_Races.Items.Contains(race.Filename)) { this.lstRaceEditor_Races.Items.Add(race.Filename); }
-            this.btnClassCreator_New_Click(sender,e);
+            this.btnRaceEditor_New_Click(sender,e);
         }
 
         private void btnRaceEditor_Load_Click(object sender, EventArgs e)

@@ -198,7 +198,7 @@ namespace SELSARIA.PC.Suite.Tests
             using (Dialogs dialogs = new Dialogs().On<frmDescriptions>(d => { TestHelpers.Set(d, "txtDescriptions_Description", "Masters of fire."); TestHelpers.Click(d, "btnDescriptions_OK_Click"); }))
             {
                 TestHelpers.Click(editor, "btnClassCreator_New_Click");
-                string[] fields = { "txtCustomPlayer_ClassName", "Mage", "txtCustomPlayer_ClassDefense", "8", "txtClassEditor_ClassIntelligence", "12" };
+                string[] fields = { "txtClassEditor_ClassName", "Mage", "txtClassEditor_ClassDefense", "8", "txtClassEditor_ClassIntelligence", "12" };
                 Fill(editor, fields);
                 TestHelpers.Click(editor, "btnClassCreator_Save_Click");
                 Assert.Equal("Please create a description for this class before saving.", dialogs.Messages.Single());
@@ -288,15 +288,15 @@ namespace SELSARIA.PC.Suite.Tests
             editor.Show();
             using (Dialogs dialogs = new Dialogs { Answer = DialogResult.No })
             {
-                TestHelpers.Click(editor, "btnClassCreator_New_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_New_Click");
                 TestHelpers.Set(editor, "txtRaceEditor_Name", "Elf");
                 TestHelpers.Set(editor, "txtRaceEditor_Speed", "fast");
-                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_Save_Click");
                 Assert.False(File.Exists(engine.Path_CurrentProject + "Races\\Elf.race"));
                 TestHelpers.Set(editor, "txtRaceEditor_Speed", "3");
-                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_Save_Click");
                 Get<ListBox>(editor, "lstRaceEditor_Races").SelectedItem = "Elf.race";
-                TestHelpers.Click(editor, "btnClassCreator_Delete_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_DeleteRace_Click");
                 Assert.Equal(new[] { "Please enter a valid number!", "Are you sure you want to delete this race?" }, dialogs.Messages);
                 Assert.True(File.Exists(engine.Path_CurrentProject + "Races\\Elf.race"));
             }

@@ -27,10 +27,10 @@ namespace SELSARIA.PC.Suite.Tests
                 TestHelpers.Click(d, "btnDescriptions_OK_Click");
             }))
             {
-                TestHelpers.Click(editor, "btnClassCreator_New_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_New_Click");
                 TestHelpers.Set(editor, "txtRaceEditor_Name", "Elf");
                 TestHelpers.Click(editor, "btnRaceEditor_RaceDesc_Click");
-                TestHelpers.Click(editor, "btnClassCreator_Save_Click");
+                TestHelpers.Click(editor, "btnRaceEditor_Save_Click");
             }
             Race race = new Race();
             race.Load(engine.Path_CurrentProject, "Elf.race");
