@@ -42,14 +42,14 @@ namespace DordeNix.Editors
             string[] classes = Directory.GetFiles(path_Classes);
             string[] skillCategories = Directory.GetDirectories(gameEngine.Path_CurrentProject + @"Skills\");
 
-            foreach (string C in classes)
+            foreach (string classFile in classes)
             {
-                lstClassCreator_Classes.Items.Add(Path.GetFileName(C));
+                lstClassCreator_Classes.Items.Add(Path.GetFileName(classFile));
             }
 
-            foreach (string S in skillCategories)
+            foreach (string skillCategory in skillCategories)
             {
-                lstClassCreator_AvailableSkills.Items.Add(Path.GetFileName(S));
+                lstClassCreator_AvailableSkills.Items.Add(Path.GetFileName(skillCategory));
             }
 
             this.Text = "SELSARIA Engine : Class Editor (" + gameEngine.CurrentProject.ProjectName + ")";
