@@ -364,8 +364,8 @@ namespace DordeNix.Editors
                     commonItem.Name = this.txtCommonItem_Name.Text;
                     commonItem.ItemType = "CommonItems";
                     commonItem.Filename = this.txtCommonItem_Name.Text + ".common";
-                    commonItem.Cost = (int)Convert.ToInt16(this.txtCommonItem_Cost.Text);
-                    commonItem.ResellValue = (int)Convert.ToInt16(this.txtCommonItem_Value.Text);
+                    commonItem.Cost = Convert.ToInt16(this.txtCommonItem_Cost.Text);
+                    commonItem.ResellValue = Convert.ToInt16(this.txtCommonItem_Value.Text);
                     commonItem.Description = this.txtCommonItem_Description.Text;
                     commonItem.RoomDescription = this.txtPickup.Text;
                     commonItem.Save(this.gameEngine.Path_CurrentProject);
