@@ -345,16 +345,11 @@ namespace DordeNix.Editors
                 {
                     this.txtCommonItem_Value.Text = "0";
                 }
-                short number;
                 if (string.IsNullOrWhiteSpace(this.txtCommonItem_Description.Text))
                 {
                     MessageBox.Show("Please enter a valid description!", "SELSARIA Engine");
                 }
-                else if (!short.TryParse(this.txtCommonItem_Cost.Text, out number) || !short.TryParse(this.txtCommonItem_Value.Text, out number))
-                {
-                    MessageBox.Show("Please enter a valid number!", "SELSARIA Engine");
-                }
-                else
+                else if (NumberBoxes.AreValid(this.txtCommonItem_Cost, this.txtCommonItem_Value))
                 {
                     if (string.IsNullOrWhiteSpace(this.txtPickup.Text))
                     {
