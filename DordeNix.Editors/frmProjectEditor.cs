@@ -189,10 +189,10 @@ namespace DordeNix.Editors
             gameEngine.Path_CurrentProject = Application.StartupPath + "\\Projects\\" +
                 gameEngine.CurrentProject.ProjectName + "\\";
 
+            comProjectEditor_Players.Items.Clear();
             if (Directory.Exists(gameEngine.Path_CurrentProject + "PlayableCharacters\\"))
             {
                 // Populate the player combobox
-                comProjectEditor_Players.Items.Clear();
                 string[] strAvailablePlayers = Directory.GetFiles(gameEngine.Path_CurrentProject + "PlayableCharacters\\");
                 foreach (String strPlayer in strAvailablePlayers)
                 {
@@ -202,7 +202,6 @@ namespace DordeNix.Editors
             else
             {
                 // If no files were found or there is no directory create it.
-                comProjectEditor_Players.Items.Clear();
                 Directory.CreateDirectory(gameEngine.Path_CurrentProject + "PlayableCharacters\\");
             }
             
